@@ -1,0 +1,787 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Windows.Forms;
+
+namespace SRWF_TSRViewer
+{
+    public partial class Form1 : Form
+    {
+        private List<pilotstruct> pilots;
+
+        private robotstruct robotstructupdate(robotstruct temp)
+        {
+            temp.name = robot.SelectedIndex;
+            temp.graphic = robotgraphic.SelectedIndex;
+            temp.hp = Int32.Parse(hitp.Text);
+            temp.en = Int32.Parse(Enegy.Text);
+            temp.speed = Int32.Parse(speeds.Text);
+            temp.armor = Int32.Parse(armors.Text);
+            temp.limit = Int32.Parse(limits.Text);
+            temp.repair = Int32.Parse(repair.Text);
+            temp.norikae = (byte)norikae.SelectedIndex;
+            temp.move = (byte)Int32.Parse(move.Text);
+            // The upper nibble comes from the size combo; the lower bits already in the record are
+            // kept so only the size part changes.
+            temp.size = (byte)((size.SelectedIndex << 4) + util.intunderxBit(temp.size, 3));
+            temp.tranceform[0] = (byte)tranceform.SelectedIndex;
+            temp.money = Int32.Parse(getmoney.Text);
+            temp.exp = Byte.Parse(getexp.Text);
+            temp.toll = Int32.Parse(robtoll.Text);
+            temp.heavy = Int32.Parse(robheavy.Text);
+            // Packs map effect into bits 6-7, parts slots minus one into bit 4 and type into the
+            // low bits; 2 slots with type 3 and map effect 1 gives 0x40 + 0x10 + 3 = 0x53.
+            temp.partsSlot = (byte)(util.intupperxBit(temp.map_effect << 6, 5) + (util.intunderxBit(Int32.Parse(partsslots.Text) - 1, 1) << 4) + type.SelectedIndex);
+
+            // Terrain ratings pack into one 16-bit value, one nibble each for ground, sea, air and
+            // space, matching the shifts used when loading.
+            temp.tekisei = util.byte4(Int32.Parse(ground.Text), Int32.Parse(sea.Text), Int32.Parse(air.Text), Int32.Parse(space.Text));
+            for (int i = 0; i < 4; i++)
+            {
+
+                temp.special[i] = (byte)robotSkill4[i].SelectedIndex;
+                temp.special2[i] = Byte.Parse(robotSkills4Flg[i].Text);
+            }
+            // Only the weapons the record already holds are written back; the loop length comes
+            // from the loaded array, not from the 16 edit rows.
+            for (int i = 0; i < temp.weapon.Length; i++)
+            {
+                // The stored number is read back 1-based from bits 3-6, so it must fit in 4 bits;
+                // larger entries wrap through % 16.
+                temp.weaponNo[i] = util.intunderxBit(Int32.Parse(wepNo[i].Text), 3) % 16;
+                temp.weaponsflug[i] = Int32.Parse(needFlg[i].Text);
+                temp.weaponsflug2[i] = needMoney[i].Checked;
+                temp.weaponneedsflg[i] = weaponneedsflg[i].Checked;
+                temp.weapon[i] = util.intunderxBit(Int32.Parse(wepKnd[i].Text), 10);
+                temp.bullet[i] = util.intunderxBit(Int32.Parse(balNo[i].Text), 5);
+            }
+            util.onoffBit(ref temp.attribute, 6, robotAttributes[0].Checked);
+            util.onoffBit(ref temp.attribute, 5, robotAttributes[1].Checked);
+            util.onoffBit(ref temp.attribute, 4, robotAttributes[2].Checked);
+            util.onoffBit(ref temp.attribute, 2, robotAttributes[3].Checked);
+            util.onoffBit(ref temp.attribute, 3, robotAttributes[4].Checked);
+            util.onoffBit(ref temp.attribute, 1, ENplus.Checked);
+            util.onoffBit(ref temp.attribute, 0, x01.Checked);
+            util.onoffBit(ref temp.attribute, 7, x80.Checked);
+            // Skills is rebuilt from zero so the radio value added at the end lands in clean low
+            // bits.
+            temp.skills = 0;
+            util.onoffBit(ref temp.skills, 4, robotSkills[0].Checked);
+            util.onoffBit(ref temp.skills, 5, robotSkills[1].Checked);
+            util.onoffBit(ref temp.skills, 7, robotSkills[2].Checked);
+            util.onoffBit(ref temp.skills, 6, checkBox5.Checked);
+            util.onoffBit(ref temp.skills, 3, checkBox17.Checked);
+
+            // The low two bits of the second transform byte encode which of the three options is
+            // checked, 0 meaning none; they are set before the flag bits so the flags aren't lost.
+            if (shal.Checked)
+            {/*■区別0x80-0x40*/
+                temp.tranceform[1] = 3;
+            }
+            else if (sham.Checked)
+            {/*■区別0x80*/
+                temp.tranceform[1] = 2;
+            }
+            else if (shas.Checked)
+            {/*■区別0x40*/
+                temp.tranceform[1] = 1;
+            }
+            else
+            {/*なし*/
+                temp.tranceform[1] = 0;
+            }
+            util.onoffBit(ref temp.tranceform[1], 4, auraeff.Checked);
+            util.onoffBit(ref temp.tranceform[1], 5, screw.Checked);
+            util.onoffBit(ref temp.tranceform[1], 6, suna.Checked);
+            util.onoffBit(ref temp.tranceform[1], 7, nazoeff.Checked);
+            util.onoffBit(ref temp.tranceform[1], 2, booster.Checked);
+            util.onoffBit(ref temp.tranceform[1], 3, boosterbig.Checked);
+
+            // Radio button n adds n to the low bits of skills; at most one is checked, so the
+            // value stays 0-5 and matches the switch in the loader.
+            for (byte i = 1; i < 6; i++)
+            {
+                if (radio[i - 1].Checked)
+                {
+                    temp.skills += i;
+                }
+            }
+            return temp;
+        }
+
+        private List<robotstruct> robotstructlist(byte[] robotbytes, int startoffset)
+        {
+            List<robotstruct> updataStructList = new List<robotstruct>();
+            List<int> offsets = util.returnOffsets(robotbytes);
+            for (int index = startoffset; index < offsets.Count; index++)
+            {
+                robotstruct temp = new robotstruct();
+                temp.No = index - startoffset;
+                temp.bytes = offsets[index];
+                int count = offsets[index];
+                temp.from = (byte)(robotbytes[count] >> 1);
+                // The first byte holds the source index in its upper seven bits and the name
+                // index's high bit in bit 0; subtracting from << 1 leaves that bit, so 0x05,0x10
+                // gives from 2 and name 0x110.
+                temp.name = (robotbytes[count] - (temp.from << 1)) * 256 + robotbytes[++count];
+                temp.graphic = (robotbytes[++count] << 8) + robotbytes[++count];
+                temp.humei = robotbytes[++count];
+                temp.norikae = robotbytes[++count];
+                temp.size = robotbytes[++count];
+                temp.tranceform = new byte[2];
+                temp.tranceform[0] = robotbytes[++count];
+                temp.attribute = robotbytes[++count];
+                temp.skills = robotbytes[++count];
+                temp.tranceform[1] = robotbytes[++count];
+                temp.toll = (robotbytes[++count] << 24) + (robotbytes[++count] << 16) + (robotbytes[++count] << 8) + robotbytes[++count];
+                temp.heavy = (robotbytes[++count] << 24) + (robotbytes[++count] << 16) + (robotbytes[++count] << 8) + robotbytes[++count];
+                temp.exp = robotbytes[++count];
+                temp.money = (robotbytes[++count] << 8) + robotbytes[++count];
+                temp.repair = (robotbytes[++count] << 8) + robotbytes[++count];
+                temp.move = robotbytes[++count];
+                temp.partsSlot = robotbytes[++count];
+                temp.map_effect = (byte)(temp.partsSlot >> 6);
+                temp.tekisei = (robotbytes[++count] << 8) + robotbytes[++count];
+                temp.armor = (robotbytes[++count] << 8) + robotbytes[++count];
+                temp.speed = (robotbytes[++count] << 8) + robotbytes[++count];
+                temp.limit = (robotbytes[++count] << 8) + robotbytes[++count];
+                temp.en = (robotbytes[++count] << 8) + robotbytes[++count];
+                temp.hp = (robotbytes[++count] << 8) + robotbytes[++count];
+                #region skill
+                byte[] special = new byte[4];
+                byte[] special2 = new byte[4];
+                for (int i = 0; i < 4; i++)
+                {
+                    special[i] = robotbytes[++count];
+                    special2[i] = robotbytes[++count];
+                }
+                temp.special = special;
+                temp.special2 = special2;
+                #endregion
+
+
+                temp.haveweapon = robotbytes[++count];
+                temp.havebullet = robotbytes[++count];
+                #region weapon
+                List<int> weapon = new List<int>();
+                List<int> bullets = new List<int>();
+                List<int> satisfactionflgs = new List<int>();
+                List<int> weaponNo = new List<int>();
+                List<bool> weaponneedsflg = new List<bool>();
+                List<bool> weaponsflg = new List<bool>();
+                for (int i = 0; i < 16; i++)
+                {
+                    // A weapon entry is 4 bytes; a zero in its first two bytes ends the list, and
+                    // the terminator's 2 bytes are skipped so the cursor lands on the next field.
+                    if (robotbytes[count + 1] * 256 + robotbytes[count + 2] != 0)
+                    {
+                        weaponneedsflg.Add(util.isON(robotbytes[++count],7));
+                        // Bits 3-6 of the entry's first byte are stored as a 1-based number; bit 7
+                        // is read separately as the needs flag and bits 0-1 are the weapon index
+                        // high bits.
+                        weaponNo.Add(((robotbytes[count] >> 3) % 16) + 1);
+                        // Weapon index is 10 bits: the low 2 bits of the first byte over the whole
+                        // second byte, so 0x03,0xFF gives 1023.
+                        weapon.Add((util.intunderxBit(robotbytes[count], 2) * 256 + robotbytes[++count]));
+                        bullets.Add(robotbytes[++count]);
+                        // Bit 7 of the bullet byte is kept apart as a second flag; the bullet
+                        // number itself is masked to 5 bits when shown and saved.
+                        weaponsflg.Add(util.isON(robotbytes[count],7));
+                        satisfactionflgs.Add(robotbytes[++count]);
+                        // A full table of 16 entries still carries a 2-byte terminator, so the
+                        // cursor skips it here just as the break path does.
+                        if (i == 15)
+                        {
+                            count += 2;
+                        }
+                    }
+                    else
+                    {
+                        count+=2;
+                        break;
+                    }
+                }
+                temp.weaponneedsflg = weaponneedsflg.ToArray();
+                temp.weapon = weapon.ToArray();
+                temp.bullet = bullets.ToArray();
+                temp.weaponNo = weaponNo.ToArray();
+                temp.weaponsflug = satisfactionflgs.ToArray();
+                temp.weaponsflug2 = weaponsflg.ToArray();
+                #endregion
+
+
+                updataStructList.Add(temp);
+
+            }
+            return updataStructList;
+        }
+
+        private void robotIndex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            robotload();
+        }
+        public void robotload()
+        {
+            robotstruct temp = robotsList[robotIndex.SelectedIndex];
+            uint lastbyte;
+            // The dump length is 50 fixed bytes plus 4 per weapon, so a robot with 3 weapons shows
+            // 62 bytes.
+            lastbyte = ((uint)temp.weapon.Length * 4) + 50;
+            #region memoryTable
+            string memory;
+            // Record offsets are relative to the loaded block, so the block's own offset is added
+            // to show the address in the file.
+            memory = (temp.bytes + robotsbytes.offset).ToString("X") + "\n";
+            for (int j = 0; j < lastbyte; j++)
+            {
+                memory += robotsbytes.bytes[temp.bytes + j].ToString("X2") + " ";
+            }
+            memoryTable.Text = memory;
+            #endregion
+
+            #region robotdataset
+            robot.SelectedIndex = temp.name;
+            robotgraphic.SelectedIndex = temp.graphic;
+            hitp.Text = temp.hp.ToString();
+            Enegy.Text = temp.en.ToString();
+            speeds.Text = temp.speed.ToString();
+            armors.Text = temp.armor.ToString();
+            limits.Text = temp.limit.ToString();
+            // Only the upper nibble is the size index; the lower bits are left in the record and
+            // kept by the save.
+            size.SelectedIndex = (temp.size >> 4);
+            move.Text = temp.move.ToString();
+            repair.Text = temp.repair.ToString();
+
+            type.SelectedIndex = util.intunderxBit(temp.partsSlot, 3);
+            // Parts slots are stored as count minus one in bit 4, so 0 shows as 1 and 1 as 2.
+            partsslots.Text = (util.intunderxBit(temp.partsSlot >> 4, 1) + 1).ToString();
+            norikae.SelectedIndex = temp.norikae;
+            robtoll.Text = temp.toll.ToString();
+            robheavy.Text = temp.heavy.ToString();
+            getexp.Text = temp.exp.ToString();
+            getmoney.Text = temp.money.ToString();
+            for (int i = 0; i < 4; i++)
+            {
+                robotSkill4[i].SelectedIndex = temp.special[i];
+                robotSkills4Flg[i].Text = temp.special2[i].ToString();
+            }
+            // All 16 rows are refreshed; rows past the robot's weapons are cleared and disabled so
+            // values from the previously shown robot don't remain.
+            for (int i = 0; i < 16; i++)
+            {
+                if (i < temp.weapon.Length)
+                {
+                    wepNo[i].Text = temp.weaponNo[i].ToString();
+                    wepKnd[i].Text = util.intunderxBit(temp.weapon[i], 10).ToString();
+
+                    balNo[i].Text = util.intunderxBit(temp.bullet[i], 5).ToString();
+                    needMoney[i].Checked = temp.weaponsflug2[i];
+                    needFlg[i].Text = temp.weaponsflug[i].ToString();
+                    weaponneedsflg[i].Checked = temp.weaponneedsflg[i];
+                    wepKnd[i].Enabled = true;
+                    balNo[i].Enabled = true;
+                }
+                else
+                {
+                    wepNo[i].Text = "0";
+                    wepKnd[i].Text = "0";
+                    balNo[i].Text = "0";
+                    needFlg[i].Text = "0";
+                    wepName[i].Text = "";
+                    needMoney[i].Checked = false;
+                    weaponneedsflg[i].Checked = false;
+                    wepKnd[i].Enabled = false;
+                    balNo[i].Enabled = false;
+                }
+            }
+            robotAttributes[0].Checked = util.intIsON(temp.attribute, 6);/*スーパー系*/
+            robotAttributes[1].Checked = util.intIsON(temp.attribute, 5);/*リアル系*/
+            robotAttributes[2].Checked = util.intIsON(temp.attribute, 4);/*アニメ系*/
+            robotAttributes[3].Checked = util.intIsON(temp.attribute, 2);/*ロボット系*/
+            robotAttributes[4].Checked = util.intIsON(temp.attribute, 3);/*ゲッター*/
+            ENplus.Checked = util.intIsON(temp.attribute, 1);
+            x80.Checked = util.intIsON(temp.attribute, 7);
+            x01.Checked = util.intIsON(temp.attribute, 0);
+
+            #region skillbit
+            // Only the low two bits are the choice; the higher bits are read as separate flags
+            // below.
+            int shl = temp.tranceform[1] % 4;
+            if (shl == 3)
+            {/*■区別0x80-0x40*/
+                shal.Checked = true;
+            }
+            else if (shl == 2)
+            {/*■区別0x80*/
+                sham.Checked = true;
+            }
+            else if (shl == 1)
+            {/*■区別0x40*/
+                shas.Checked = true;
+            }
+            else
+            {/*なし*/
+                shass.Checked = true;
+            }
+            auraeff.Checked = util.intIsON(temp.tranceform[1], 4);
+            screw.Checked = util.intIsON(temp.tranceform[1], 5);
+            suna.Checked = util.intIsON(temp.tranceform[1], 6);
+            nazoeff.Checked = util.intIsON(temp.tranceform[1], 7);
+            booster.Checked = util.intIsON(temp.tranceform[1], 2);
+            boosterbig.Checked = util.intIsON(temp.tranceform[1], 3);
+            robotSkills[0].Checked = util.intIsON(temp.skills, 4);
+            checkBox5.Checked = util.intIsON(temp.skills, 6);
+            robotSkills[1].Checked = util.intIsON(temp.skills, 5);
+            robotSkills[2].Checked = util.intIsON(temp.skills, 7);
+            checkBox17.Checked = util.intIsON(temp.skills, 3);
+            switch (util.intunderxBit(temp.skills, 2))
+            {
+                case 1:
+                    radioButton1.Checked = true;
+                    break;
+                case 2:
+                    radioButton2.Checked = true;
+                    break;
+                case 3:
+                    radioButton3.Checked = true;
+                    break;
+                case 4:
+                    radioButton4.Checked = true;
+                    break;
+                case 5:
+                    radioButton5.Checked = true;
+                    break;
+                default:
+                    radioButton7.Checked = true;
+                    break;
+            }
+            #endregion
+
+            // Ground takes the whole top nibble while the others are masked to 3 bits with % 8, so
+            // a set top bit in those nibbles isn't shown.
+            ground.Text = (temp.tekisei >> 12).ToString();
+            sea.Text = ((temp.tekisei >> 8) % 8).ToString();
+            air.Text = ((temp.tekisei >> 4) % 8).ToString();
+            space.Text = ((temp.tekisei) % 8).ToString();
+            #endregion
+
+            List<string> robotnames = new List<string>();
+
+            // Items are prefixed with a 4-character label that Substring(4) drops to leave the
+            // robot name.
+            if (temp.No + 1 < robotIndex.Items.Count)
+            {
+                robotnames.Add(robotIndex.Items[temp.No + 1].ToString().Substring(4));
+            }
+            else
+            {
+                robotnames.Add("-------");
+            }
+            if (temp.No - 1 >= 0)
+            {
+                robotnames.Add(robotIndex.Items[temp.No - 1].ToString().Substring(4));
+            }
+            else
+            {
+                robotnames.Add("-------");
+            }
+            // Builds 20 neighbour names from No-10 to No+9 into slots 2-21; below zero it wraps by
+            // 256, so slot 12 holds the current robot.
+            for (int i = temp.No - 10; i < temp.No + 10; i++)
+            {
+                if (i < 0)
+                {
+                    if (i + 256 < robotsList.Count)
+                    {
+                        robotnames.Add(robotIndex.Items[i + 256].ToString().Substring(4));
+                    }
+                    else
+                    {
+                        robotnames.Add("-------");
+                    }
+                }
+                else if (i < robotIndex.Items.Count)
+                {
+                    robotnames.Add(robotIndex.Items[i].ToString().Substring(4));
+                }
+                else
+                {
+                    robotnames.Add("-------");
+                }
+            }
+            // From entry 255 on, indices at or past 256 are redrawn from the start of the list,
+            // wrapping the window the other way.
+            if (temp.No >= 255)
+            {
+                int add = 2;
+                for (int i = temp.No - 10; i < temp.No + 10; i++)
+                {
+                    if (i - 256 >= 0)
+                    {
+                        robotnames[add] = robotIndex.Items[i - 256].ToString().Substring(4);
+                    }
+                    else
+                    {
+                        robotnames[add] = robotIndex.Items[i].ToString().Substring(4);
+                    }
+                    add++;
+                }
+            }
+
+            // Slot 12 in the name list is the current robot, so add4 - 1 is the previous one and
+            // add4 + 1 the next.
+            int add4 = 12;
+            for (int i = 8; i < 47; i++)
+            {
+                int now = util.intunderxBit(i, 3);
+                tranceform.Items[i] = "0x" + i.ToString("X2") + " : ";
+                switch (i)
+                {
+                    case 8:
+                        tranceform.Items[i] += robotnames[0];
+                        break;
+                    case 9:
+                        tranceform.Items[i] += robotnames[1];
+                        break;
+                    case 24:
+                        tranceform.Items[i] += robotnames[add4 + 1] + " , " + robotnames[add4 + 2];
+                        break;
+                    case 25:
+                        if (temp.No == 0)
+                        {
+                            tranceform.Items[i] += "------- , " + robotnames[add4 + 1];
+                        }
+                        else
+                        {
+                            tranceform.Items[i] += robotnames[add4 - 1] + " , " + robotnames[add4 + 1];
+                        }
+                        break;
+                    case 26:
+                        // A match on that name is shown as no partner instead of the neighbour
+                        // name.
+                        if (!robotnames[add4 - 2].Equals("ノーベルガンダムＢ"))
+                        {
+                            tranceform.Items[i] += robotnames[add4 - 2] + " , " + robotnames[add4 - 1];
+                        }
+                        else
+                        {
+                            tranceform.Items[i] += "------- , " + robotnames[add4 - 1];
+                        }
+                        break;
+                    case 27:
+                    case 28:
+                    case 29:
+                    case 30:
+                    case 31:
+                        now = util.intunderxBit(i, 3);
+
+                        // now is i's low 3 bits, so case 27 gives now 3 and reads add4 + 5 through
+                        // add4 + 7; each case reaches further ahead.
+                        if (!robotnames[add4 - (now - 8)].Equals("ノーベルガンダムＢ"))
+                        {
+                            tranceform.Items[i] += robotnames[add4 - (now - 8)] + " , " + robotnames[add4 - (now - 9)] + " , " + robotnames[add4 - (now - 10)];
+                        }
+                        else
+                        {
+                            tranceform.Items[i] += "------- , " + robotnames[add4 - 1];
+                        }
+                        break;
+                    case 32:
+                        tranceform.Items[i] += "（ゲッター用）" + robotnames[add4 + 1] + " , " + robotnames[add4 + 2];
+                        break;
+                    case 33:
+                        if (temp.No == 0)
+                        {
+                            tranceform.Items[i] += "（ゲッター用）------- , " + robotnames[add4 + 1];
+                        }
+                        else
+                        {
+                            tranceform.Items[i] += "（ゲッター用）" + robotnames[add4 - 1] + " , " + robotnames[add4 + 1];
+                        }
+                        break;
+                    case 34:
+                        if (!robotnames[add4 - 2].Equals("ノーベルガンダムＢ"))
+                        {
+                            tranceform.Items[i] += "（ゲッター用）" + robotnames[add4 - 2] + " , " + robotnames[add4 - 1];
+                        }
+                        else
+                        {
+                            tranceform.Items[i] += "（ゲッター用）------- , " + robotnames[add4 - 1];
+                        }
+                        break;
+                    case 35:
+                    case 36:
+                    case 37:
+                    case 38:
+                    case 39:
+                        now = util.intunderxBit(i, 3);
+
+                        if (!robotnames[add4 - (now - 8)].Equals("ノーベルガンダムＢ"))
+                        {
+                            tranceform.Items[i] += "（ゲッター用）" + robotnames[add4 - (now - 8)] + " , " + robotnames[add4 - (now - 9)] + " , " + robotnames[add4 - (now - 10)];
+                        }
+                        else
+                        {
+                            tranceform.Items[i] += "（ゲッター用）------- , " + robotnames[add4 - 1];
+                        }
+                        break;
+                    case 40:
+                        tranceform.Items[i] += "(獣戦機隊用)[" + robotnames[add4 + 1] + "] , " + robotnames[add4 + 2];
+                        break;
+                    case 41:
+                        if (!robotnames[add4 - 1].Equals("ノーベルガンダムＢ"))
+                        {
+                            tranceform.Items[i] += "(獣戦機隊用)" + robotnames[add4 - 1] + " , " + robotnames[add4 + 1];
+                        }
+                        else
+                        {
+                            tranceform.Items[i] += "(獣戦機隊用)------- , " + robotnames[add4 + 1];
+                        }
+                        break;
+                    case 42:
+                        if (!robotnames[add4 - 2].Equals("ノーベルガンダムＢ"))
+                        {
+                            tranceform.Items[i] += "(獣戦機隊用)" + robotnames[add4 - 2] + " , [" + robotnames[add4 - 1] + "]";
+                        }
+                        else
+                        {
+                            tranceform.Items[i] += "(獣戦機隊用)-------";
+                        }
+                        break;
+                    case 43:
+                    case 44:
+                    case 45:
+                    case 46:
+                    case 47:
+                        now = util.intunderxBit(i, 3);
+
+                        if (!robotnames[add4 - (now - 8)].Equals("ノーベルガンダムＢ"))
+                        {
+                            tranceform.Items[i] += "(獣戦機隊用)" + robotnames[add4 - (now - 8)] + " , [" + robotnames[add4 - (now - 9)] + "] , " + robotnames[add4 - (now - 10)];
+                        }
+                        else
+                        {
+                            tranceform.Items[i] += "(獣戦機隊用)------- , [" + robotnames[add4 - (now - 9)] + "] , " + robotnames[add4 - (now - 10)];
+                        }
+                        break;
+                    default:
+                        tranceform.Items[i] += "無し";
+                        break;
+                }
+            }
+            // The combo list only covers values 0-74; anything higher is shown as 0 so setting the
+            // index can't throw.
+            if (temp.tranceform[0] <= 74)
+            {
+                tranceform.SelectedIndex = temp.tranceform[0];/*0-74*/
+            }
+            else
+            {
+                tranceform.SelectedIndex = 0;
+            }
+        }
+        public void chendedWeaponKind(object sender, EventArgs e)
+        {
+            TextBox temp = sender as TextBox;
+            // Each weapon text box is named with its row number, so the name is parsed to find the
+            // matching label.
+            int index = Int32.Parse(temp.Name);
+            bool tryparse = Int32.TryParse(temp.Text, out int u);
+            if (tryparse)
+            {
+                // Weapon numbers in the box are 1-based while the weapon list is 0-based.
+                u--;
+                if (0 <= u && u < weaponsList.Count)
+                {
+                    wepName[index].Text = weaponsList[u].weaponsName.Replace("\\", "");
+                }
+            }
+            else
+            {
+                wepName[index].Text = "";
+            }
+        }
+
+
+        #region pilot load save
+        private void pilotsload(bytesAndAddress pilotname, bytesAndAddress pilotbytes)
+        {
+            pilots.Clear();
+            pilotIndex.Items.Clear();
+            pilotIndex.Items.AddRange(util.returnNamestrings(pilotname.bytes, 1));
+            // Both lists start at offset 1, so pilot No values begin at 1 and pilot names line up
+            // with them.
+            pilots.AddRange(pilotstructList(pilotbytes.bytes, 1));
+            pilotIndex.SelectedIndex = 0;
+        }
+        private List<pilotstruct> pilotstructList(byte[] pilotbytes, int startoffset) 
+        {
+            List<pilotstruct> pilotstructlist = new List<pilotstruct>();
+            List<int> offsets = util.returnOffsets(pilotbytes);
+            for (int i = startoffset; i < offsets.Count; i++)
+            {
+                int count = offsets[i];
+                pilotstruct temp = new pilotstruct();
+                temp.basead = count;
+                temp.No = i;
+                temp.from = (byte)(pilotbytes[count] >> 1);
+                // Same packing as robots: the top seven bits of the first byte are the source and
+                // bit 0 is the graphic index's high bit.
+                temp.graphic = (pilotbytes[count] - (temp.from << 1)) * 256 + pilotbytes[++count];
+                temp.music = pilotbytes[++count];
+                temp.character = pilotbytes[++count];
+                temp.exp = pilotbytes[++count];
+                temp.attshot = pilotbytes[++count];
+                temp.hittech = pilotbytes[++count];
+                temp.agicnt = pilotbytes[++count];
+                temp.mindnazo = pilotbytes[++count];
+                temp.tekisei = (pilotbytes[++count] << 8) + pilotbytes[++count];
+                temp.atk = pilotbytes[++count];
+                temp.shot = pilotbytes[++count];
+                temp.hit = (pilotbytes[++count] << 8) + pilotbytes[++count];
+                temp.agi = (pilotbytes[++count] << 8) + pilotbytes[++count];
+                temp.mp = (pilotbytes[++count] << 8) + pilotbytes[++count];
+                temp.tech = (pilotbytes[++count] << 8) + pilotbytes[++count];
+                temp.cnt = (pilotbytes[++count] << 8) + pilotbytes[++count];
+                temp.mind = new byte[1];
+                temp.levelmind = new byte[1];
+
+                bool isminndloadEND = false;
+
+                // A single entry of 0x00 0x01 straight after the stats is read as one mind pair,
+                // and the record then ends with no skill list.
+                if (pilotbytes[count + 1] == 0 && pilotbytes[count + 2] == 1)//夜間障害のデータで確認
+                {
+                    temp.mind[0] = pilotbytes[++count];
+                    temp.levelmind[0] = pilotbytes[++count];
+                    isminndloadEND = true;
+                }
+                if (!isminndloadEND)
+                {
+                    List<byte> minds = new List<byte>();
+                    List<byte> minderlevels = new List<byte>();
+                    for (int j = 0; j < 6; j++)
+                    {
+                        // Mind pairs stop at a 0x00 0x00 terminator, which also ends the record,
+                        // or at an id above 47, which starts the skill list.
+                        if (pilotbytes[count + 1] == 0)
+                        {
+                            if (pilotbytes[count + 2] == 0)
+                            {
+                                isminndloadEND = true;
+                                break;
+                            }
+                        }
+                        else if(pilotbytes[count +1] > 47)
+                        {
+                            break;
+                        }
+                        minds.Add(pilotbytes[++count]);
+                        minderlevels.Add(pilotbytes[++count]);
+                    }
+                    temp.mind = minds.ToArray();
+                    temp.levelmind = minderlevels.ToArray();
+                }
+
+                if (!isminndloadEND)
+                {
+                    List<byte> skills = new List<byte>();
+                    List<byte> skillslevels = new List<byte>();
+                    for (int j = 0; j < 21; j++)
+                    {
+                        // Skills run until a 0x00 0x00 pair, up to 21 entries.
+                        if (pilotbytes[count + 1] == 0 && pilotbytes[count + 2] == 0)
+                        {
+                            break;
+                        }
+                        skills.Add(pilotbytes[++count]);
+                        skillslevels.Add(pilotbytes[++count]);
+                    }
+                    temp.skill = skills.ToArray();
+                    temp.levelskill = skillslevels.ToArray();
+                }
+                else
+                {
+                    temp.skill = new byte[0];
+                    temp.levelskill = new byte[0];
+                }
+                pilotstructlist.Add(temp);
+            }
+            return  pilotstructlist;
+        }
+
+        private void 精神追加ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int count = pilotIndex.SelectedIndex;
+            // Replaces any existing minds with six placeholder pairs, each id 1 and level 1.
+            pilots[pilotIndex.SelectedIndex].mind = new byte[6];
+            pilots[pilotIndex.SelectedIndex].levelmind = new byte[6];
+            for (byte i = 0; i < 6; i++)
+            {
+                pilots[pilotIndex.SelectedIndex].mind[i] = 1;
+                pilots[pilotIndex.SelectedIndex].levelmind[i] = 1;
+            }
+            pilotload();
+        }
+
+        private void 技能追加ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            int count = pilotIndex.SelectedIndex;
+            byte[] skillsbefore = pilots[count].skill;
+            byte[] levelskillsbefore = pilots[count].levelskill;
+            pilots[count].skill = new byte[pilots[count].skill.Length + 1];
+            pilots[count].levelskill = new byte[pilots[count].levelskill.Length + 1];
+            // The old skills are copied into the array grown by one, and the new last slot gets id
+            // 0x21 with level 1.
+            for (byte i = 0; i < pilots[count].skill.Length; i++)
+            {
+                if (i < skillsbefore.Length)
+                {
+                    pilots[count].skill[i] = skillsbefore[i];
+                    pilots[count].levelskill[i] = levelskillsbefore[i];
+                }
+                else
+                {
+                    pilots[count].skill[i] = 0x21;
+                    pilots[count].levelskill[i] = 0x01;
+                }
+            }
+
+            pilotload();
+        }
+
+        private void button20_Click(object sender, EventArgs e)
+        {
+            StringBuilder stringBuilder = new StringBuilder();
+            foreach (pilotstruct temp in pilots)
+            {
+                // Pilot No starts at 1 and name items at index 0, so No - 1 picks the name; the
+                // loop stops at the first pilot beyond the name list.
+                if (pilotIndex.Items.Count > temp.No)
+                {
+                    stringBuilder.AppendLine(pilotIndex.Items[temp.No - 1].ToString());
+                    // Prints the eight character bits from bit 0 up, one 0 or 1 each.
+                    for (int i = 0; i < 8; i++)
+                    {
+                        if (util.isON(temp.character, i))
+                        {
+                            stringBuilder.Append("1 ");
+                        }
+                        else
+                        {
+                            stringBuilder.Append("0 ");
+                        }
+                    }
+                    stringBuilder.AppendLine();
+                }
+                else
+                {
+                    break;
+                }
+            }
+            form2create(stringBuilder.ToString());
+        }
+        #endregion
+    }
+}
