@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 
 /// <summary>
@@ -8,7 +9,7 @@ using System.Linq;
 public class SScompressor
 {
     // Sliding window of 8KB and variable length codes
-    private const int MAX_MATCH_LENGTH = 273;  // Maximum match length
+    private const int MAX_MATCH_LENGTH = 265;  // Maximum match length
     private const int MIN_MATCH_LENGTH = 3;     // Minimum match worth encoding
     private const int WINDOW_SIZE = 8192;       // 8KB sliding window
     private const int SHORT_DISTANCE = 256;     // Distances up to 256 use shorter encoding
@@ -131,7 +132,7 @@ public class SScompressor
             return new Match(0, 0, 0);
             
         Match bestMatch = new Match(0, 0, 0);
-        // Caps the length at 273 and at the bytes left, so a match never runs past the end of the
+        // Caps the length at 265 and at the bytes left, so a match never runs past the end of the
         // input.
         int maxLength = Math.Min(MAX_MATCH_LENGTH, inputBuffer.Length - position);
         
@@ -338,19 +339,15 @@ public class SScompressor
     {
         OutputBit(1);  // 1 flag for match
         
-        if (match.distance <= SHORT_DISTANCE)
+        if (match.distance <= SHORT_DISTANCE && match.length <= 5)
         {
             // Short distance encoding (1 byte)
             OutputBit(0);  // Flag for short match
             
             // Encode length (2 bits)
             int lenCode = match.length - 2;
-            // The two length bits encode length 3 as 0,1, length 4 as 1,0 and length 5 as 1,1. Any
-            // length of 6 or more is written as 1,0.
-            if (lenCode >= 4)
-            {
-                lenCode = 4;  // Escape for long length
-            }
+            // The two length bits encode length 3 as 0,1, length 4 as 1,0 and length 5 as 1,1;
+            // longer matches take the long encoding.
             
             if (lenCode >= 2)
                 OutputBit(1);
@@ -446,12 +443,90 @@ public class SScompressor
     }
     
     /// <summary>
-    /// Decompress data (for testing)
+    /// Write every byte as a literal, in the format that Decompress reads
+    /// </summary>
+    public byte[] StoreUncompressed(byte[] input)
+    {
+        outputBuffer = new List<byte>();
+        bitBuffer = 0xFF;
+        bitsInBuffer = 8;
+        foreach (byte literal in input)
+        {
+            OutputLiteral(literal);
+        }
+        FlushBits();
+        return outputBuffer.ToArray();
+    }
+    
+    /// <summary>
+    /// Decompress data written by Compress
     /// </summary>
     public byte[] Decompress(byte[] compressedData)
     {
-        // Simple decompression as placeholder
-        return new byte[0];
+        List<byte> output = new List<byte>();
+        int bitPosition = 0;
+        int totalBits = compressedData.Length * 8;
+        
+        // A literal, the shortest symbol, takes 9 bits; fewer bits left are the padding.
+        while (totalBits - bitPosition >= 9)
+        {
+            if (ReadBits(compressedData, ref bitPosition, 1) == 0)
+            {
+                output.Add((byte)ReadBits(compressedData, ref bitPosition, 8));
+                continue;
+            }
+            
+            int length;
+            int distance;
+            if (ReadBits(compressedData, ref bitPosition, 1) == 0)
+            {
+                // Short distance: 2 length bits, then the distance below SHORT_DISTANCE
+                length = ReadBits(compressedData, ref bitPosition, 2) + 2;
+                distance = SHORT_DISTANCE - ReadBits(compressedData, ref bitPosition, 8);
+            }
+            else
+            {
+                // Long distance: 13 distance bits and 3 length bits, 7 meaning an extra byte
+                int encoded = ReadBits(compressedData, ref bitPosition, 16);
+                distance = ((encoded >> 3) & 0x1FFF) + 1;
+                length = (encoded & 7) + 3;
+                if ((encoded & 7) == 7)
+                {
+                    length = ReadBits(compressedData, ref bitPosition, 8) + 10;
+                }
+            }
+            
+            if (distance > output.Count)
+                throw new InvalidDataException("Match distance past the output");
+            
+            // Byte by byte, so a match may overlap what it writes.
+            for (int i = 0; i < length; i++)
+            {
+                output.Add(output[output.Count - distance]);
+            }
+        }
+        
+        // FlushBits pads with at most 7 one bits.
+        int left = totalBits - bitPosition;
+        if (left > 7 || ReadBits(compressedData, ref bitPosition, left) != (1 << left) - 1)
+            throw new InvalidDataException("Unexpected bits at the end of the stream");
+        
+        return output.ToArray();
+    }
+    
+    /// <summary>
+    /// Read count bits, most significant first
+    /// </summary>
+    private int ReadBits(byte[] data, ref int bitPosition, int count)
+    {
+        int value = 0;
+        for (int i = 0; i < count; i++, bitPosition++)
+        {
+            if (bitPosition >= data.Length * 8)
+                throw new InvalidDataException("Stream ends inside a symbol");
+            value = (value << 1) | ((data[bitPosition >> 3] >> (7 - (bitPosition & 7))) & 1);
+        }
+        return value;
     }
     
     /// <summary>

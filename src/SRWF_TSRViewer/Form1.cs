@@ -1,5 +1,10 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
 using System.Text;
 using System.Windows.Forms;
 
@@ -8,6 +13,113 @@ namespace SRWF_TSRViewer
     public partial class Form1 : Form
     {
         private List<pilotstruct> pilots;
+        private Utils util;
+        private List<robotstruct> robotsList;
+        private List<weaponstruct> weaponsList;
+        private bytesAndAddress robotsbytes;
+        // The expanded TSR and its pieces: unit names, units, pilot names, pilots, weapon names,
+        // weapons, then the rest as they are.
+        private byte[] tsrbytes;
+        private List<bytesAndAddress> tsrpieces;
+        // What saveFileDialog1 writes of the expanded TSR.
+        private Func<byte[], byte[]> savebytes;
+        private TextBox[] wepNo = new TextBox[16];
+        private TextBox[] wepKnd = new TextBox[16];
+        private TextBox[] wepName = new TextBox[16];
+        private TextBox[] balNo = new TextBox[16];
+        private CheckBox[] weaponneedsflg = new CheckBox[16];
+        private CheckBox[] needMoney = new CheckBox[16];
+        private TextBox[] needFlg = new TextBox[16];
+        private ComboBox[] robotSkill4;
+        private ComboBox[] robotSkills4Flg;
+        private CheckBox[] robotAttributes;
+        private CheckBox[] robotSkills;
+        private RadioButton[] radio;
+        private TextBox[] mindNo = new TextBox[6];
+        private TextBox[] mindLv = new TextBox[6];
+        private TextBox[] skillNo = new TextBox[21];
+        private TextBox[] skillLv = new TextBox[21];
+        private TextBox[] wepPageNo = new TextBox[16];
+        private TextBox[] wepPageName = new TextBox[16];
+        private TextBox[] wepPageBytes = new TextBox[16];
+        // The Designer's controls were scaled from its 6x12 font to this one; the rows made here
+        // are scaled alike.
+        private SizeF rowscale;
+
+        public Form1()
+        {
+            InitializeComponent();
+            rowscale = new SizeF(CurrentAutoScaleDimensions.Width / 6F, CurrentAutoScaleDimensions.Height / 12F);
+            util = new Utils();
+            pilots = new List<pilotstruct>();
+            robotsList = new List<robotstruct>();
+            weaponsList = new List<weaponstruct>();
+            robotSkill4 = new ComboBox[] { special1, special2, special3, special4 };
+            robotSkills4Flg = new ComboBox[] { special11, special22, special33, special44 };
+            robotAttributes = new CheckBox[] { attribute1, attribute2, attribute3, attribute4, attribute5 };
+            robotSkills = new CheckBox[] { skills1, skills2, skills3 };
+            radio = new RadioButton[] { radioButton1, radioButton2, radioButton3, radioButton4, radioButton5 };
+            // The 16 weapon rows of the 所持武器 tab, under its column labels.
+            for (int i = 0; i < 16; i++)
+            {
+                int y = 30 + i * 21;
+                wepNo[i] = rowTextBox(tabPage11, 8, y, 40);
+                wepKnd[i] = rowTextBox(tabPage11, 58, y, 40);
+                wepKnd[i].Name = i.ToString();
+                wepKnd[i].TextChanged += chendedWeaponKind;
+                wepName[i] = rowTextBox(tabPage11, 106, y, 248);
+                wepName[i].ReadOnly = true;
+                balNo[i] = rowTextBox(tabPage11, 362, y, 50);
+                weaponneedsflg[i] = rowCheckBox(tabPage11, 440, y);
+                needMoney[i] = rowCheckBox(tabPage11, 488, y);
+                needFlg[i] = rowTextBox(tabPage11, 529, y, 40);
+            }
+            // Mind and skill rows of the pilot tab, each an id and a level.
+            for (int i = 0; i < 6; i++)
+            {
+                mindNo[i] = rowTextBox(groupBox2, 15 + (i % 3) * 140, 20 + (i / 3) * 28, 40);
+                mindLv[i] = rowTextBox(groupBox2, 60 + (i % 3) * 140, 20 + (i / 3) * 28, 40);
+            }
+            for (int i = 0; i < 21; i++)
+            {
+                skillNo[i] = rowTextBox(groupBox3, 15 + (i / 7) * 180, 18 + (i % 7) * 24, 40);
+                skillLv[i] = rowTextBox(groupBox3, 60 + (i / 7) * 180, 18 + (i % 7) * 24, 40);
+            }
+            // One page of 16 weapons: number, name and the record's bytes in hex.
+            for (int i = 0; i < 16; i++)
+            {
+                wepPageNo[i] = rowTextBox(tabPage7, 9, 10 + i * 28, 40);
+                wepPageNo[i].ReadOnly = true;
+                wepPageName[i] = rowTextBox(tabPage7, 55, 10 + i * 28, 150);
+                wepPageName[i].ReadOnly = true;
+                wepPageBytes[i] = rowTextBox(tabPage7, 211, 10 + i * 28, 385);
+            }
+            for (int i = 0; i < 75; i++)
+            {
+                tranceform.Items.Add("0x" + i.ToString("X2"));
+            }
+            namechangebox.Items.AddRange(new object[] { "ユニット名", "パイロット名", "武器名" });
+        }
+
+        private TextBox rowTextBox(Control parent, int x, int y, int width)
+        {
+            TextBox box = new TextBox();
+            box.Location = new Point(x, y);
+            box.Size = new Size(width, 19);
+            box.Scale(rowscale);
+            parent.Controls.Add(box);
+            return box;
+        }
+
+        private CheckBox rowCheckBox(Control parent, int x, int y)
+        {
+            CheckBox box = new CheckBox();
+            box.Location = new Point(x, y + 2);
+            box.Size = new Size(16, 16);
+            box.Scale(rowscale);
+            parent.Controls.Add(box);
+            return box;
+        }
 
         private robotstruct robotstructupdate(robotstruct temp)
         {
@@ -781,6 +893,729 @@ namespace SRWF_TSRViewer
                 }
             }
             form2create(stringBuilder.ToString());
+        }
+        #endregion
+
+        #region file
+        private void 開くToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.ShowDialog();
+        }
+
+        private void openFileDialog1_FileOk(object sender, CancelEventArgs e)
+        {
+            byte[] file = File.ReadAllBytes(openFileDialog1.FileName);
+            byte[] expanded;
+            try
+            {
+                expanded = new SScompressor().Decompress(file);
+            }
+            catch (InvalidDataException)
+            {
+                // Not in the compressed format: taken as already expanded.
+                expanded = file;
+            }
+            byte[] before = tsrbytes;
+            int robotNo = robotIndex.SelectedIndex, pilotNo = pilotIndex.SelectedIndex, page = weaponspage.SelectedIndex;
+            try
+            {
+                tsrload(expanded, 0, 0, 0);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("TSR.BINとして読めないファイルです。");
+                // Back to what was loaded before.
+                if (before != null)
+                {
+                    tsrload(before, robotNo, pilotNo, page);
+                }
+            }
+        }
+
+        // Cuts the expanded TSR into its pieces and fills every tab with the given unit, pilot and
+        // weapon page shown.
+        private void tsrload(byte[] expanded, int robotNo, int pilotNo, int page)
+        {
+            int[] off;
+            List<byte[]> pieces = util.splitSSorPS(expanded, out off, true, false);
+            List<bytesAndAddress> blocks = new List<bytesAndAddress>();
+            for (int i = 0; i < pieces.Count; i++)
+            {
+                blocks.Add(new bytesAndAddress(pieces[i], off[i]));
+            }
+            string[] robotnames = util.returnNamestrings(blocks[0].bytes, 1);
+            List<robotstruct> robots = robotstructlist(blocks[1].bytes, 1);
+            string[] weaponnames = util.returnRenamableNamestrings(blocks[4].bytes, 1);
+            int[] weaponoff;
+            List<byte[]> weaponrecords = util.splitBinary(blocks[5].bytes, out weaponoff);
+            List<weaponstruct> weapons = new List<weaponstruct>();
+            for (int i = 1; i < weaponrecords.Count; i++)
+            {
+                weaponstruct temp = new weaponstruct();
+                temp.weaponsName = i - 1 < weaponnames.Length ? weaponnames[i - 1] : "";
+                temp.bytes = weaponrecords[i];
+                temp.offset = weaponoff[i];
+                weapons.Add(temp);
+            }
+
+            tsrbytes = expanded;
+            tsrpieces = blocks;
+            robotsbytes = blocks[1];
+            robotsList = robots;
+            weaponsList = weapons;
+            pilotsload(blocks[2], blocks[3]);
+            pilotIndex.SelectedIndex = pilotNo;
+            robotIndex.Items.Clear();
+            robotIndex.Items.AddRange(robotnames);
+            robotIndex.SelectedIndex = robotNo;
+            weaponspage.Items.Clear();
+            for (int i = 0; i < weapons.Count; i += 16)
+            {
+                weaponspage.Items.Add((i + 1).ToString("X3") + "-" + Math.Min(i + 16, weapons.Count).ToString("X3"));
+            }
+            weaponspage.SelectedIndex = page;
+            if (namechangebox.SelectedIndex >= 0)
+            {
+                int name = nameIndex.SelectedIndex;
+                namechangebox_SelectedIndexChanged(null, null);
+                nameIndex.SelectedIndex = Math.Min(name, nameIndex.Items.Count - 1);
+            }
+        }
+
+        // Writes a block from its entries: rebuilds its table and the TSR's, then loads again with
+        // the shown items kept.
+        private void writeblock(int piece, List<byte[]> entries)
+        {
+            List<byte[]> pieces = tsrpieces.ConvertAll(p => p.bytes);
+            pieces[piece] = util.joinSSorPS(entries, true);
+            tsrload(util.joinSSorPS(pieces, false), robotIndex.SelectedIndex, pilotIndex.SelectedIndex, weaponspage.SelectedIndex);
+        }
+
+        private void writeentry(int piece, int entry, byte[] record)
+        {
+            int[] off;
+            List<byte[]> entries = util.splitBinary(tsrpieces[piece].bytes, out off);
+            entries[entry] = record;
+            writeblock(piece, entries);
+        }
+
+        private void 保存ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            savedialog(new SScompressor().Compress);
+        }
+
+        private void 非圧縮保存ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            savedialog(new SScompressor().StoreUncompressed);
+        }
+
+        private void 非圧縮保存ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            savedialog(expanded => expanded);
+        }
+
+        private void savedialog(Func<byte[], byte[]> save)
+        {
+            savebytes = save;
+            saveFileDialog1.ShowDialog();
+        }
+
+        private void saveFileDialog1_FileOk(object sender, CancelEventArgs e)
+        {
+            File.WriteAllBytes(saveFileDialog1.FileName, savebytes(tsrbytes));
+        }
+
+        private void tSR分割保存ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            savepieces(tsrpieces.ConvertAll(p => p.bytes));
+        }
+
+        // Asks for a folder and writes each piece there as 000.bin, 001.bin, ...
+        private void savepieces(List<byte[]> pieces)
+        {
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                for (int i = 0; i < pieces.Count; i++)
+                {
+                    File.WriteAllBytes(Path.Combine(folderBrowserDialog1.SelectedPath, i.ToString("000") + ".bin"), pieces[i]);
+                }
+            }
+        }
+
+        private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void バイナリの表示ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Checked: tall enough for memoryTable below the tabs.
+            ClientSize = new Size(639, バイナリの表示ToolStripMenuItem.Checked ? 708 : 598);
+        }
+
+        // Code lines of entries first.. of a block: each 2 bytes as the address in the expanded
+        // TSR and the big-endian word.
+        private string codelines(bytesAndAddress block, int first, int count)
+        {
+            int[] off;
+            List<byte[]> entries = util.splitBinary(block.bytes, out off);
+            StringBuilder lines = new StringBuilder();
+            for (int entry = first; entry < first + count; entry++)
+            {
+                byte[] record = entries[entry];
+                for (int i = 0; i < record.Length; i += 2)
+                {
+                    lines.Append((block.offset + off[entry] + i).ToString("X8") + " ");
+                    lines.AppendLine(i + 1 < record.Length ? (record[i] * 256 + record[i + 1]).ToString("X4") : record[i].ToString("X2"));
+                }
+            }
+            return lines.ToString();
+        }
+
+        private void form2create(string text)
+        {
+            new Form2(text).Show();
+        }
+
+        // Fills list with the items that hold text.
+        private void searchitems(IEnumerable items, string text, ListBox list)
+        {
+            list.Items.Clear();
+            foreach (object item in items)
+            {
+                if (item.ToString().Contains(text))
+                {
+                    list.Items.Add(item);
+                }
+            }
+        }
+
+        // The number in front of a found item, "01A:name" giving 0x1A.
+        private int searchedNo(ListBox list)
+        {
+            return Int32.Parse(list.SelectedItem.ToString().Substring(0, 3), NumberStyles.HexNumber);
+        }
+        #endregion
+
+        #region robot
+        private void robotPrev_Click(object sender, EventArgs e)
+        {
+            if (robotIndex.SelectedIndex > 0)
+            {
+                robotIndex.SelectedIndex--;
+            }
+        }
+
+        private void robotNext_Click(object sender, EventArgs e)
+        {
+            if (robotIndex.SelectedIndex < robotIndex.Items.Count - 1)
+            {
+                robotIndex.SelectedIndex++;
+            }
+        }
+
+        private void SAVE_Click(object sender, EventArgs e)
+        {
+            robotstruct temp = robotstructupdate(robotsList[robotIndex.SelectedIndex]);
+            writeentry(1, robotIndex.SelectedIndex + 1, robotstructbytes(temp));
+        }
+
+        // The inverse of robotstructlist: 50 bytes, 4 a weapon, then 0x00 0x00.
+        private byte[] robotstructbytes(robotstruct temp)
+        {
+            List<byte> bytes = new List<byte>();
+            bytes.Add((byte)((temp.from << 1) | (temp.name >> 8)));
+            bytes.Add((byte)temp.name);
+            bytes.AddRange(util.returnByteHairetsu(temp.graphic, 2, true));
+            bytes.AddRange(new byte[] { temp.humei, temp.norikae, temp.size, temp.tranceform[0], temp.attribute, temp.skills, temp.tranceform[1] });
+            bytes.AddRange(util.returnByteHairetsu(temp.toll, 4, true));
+            bytes.AddRange(util.returnByteHairetsu(temp.heavy, 4, true));
+            bytes.Add(temp.exp);
+            bytes.AddRange(util.returnByteHairetsu(temp.money, 2, true));
+            bytes.AddRange(util.returnByteHairetsu(temp.repair, 2, true));
+            bytes.Add(temp.move);
+            bytes.Add(temp.partsSlot);
+            foreach (int value in new int[] { temp.tekisei, temp.armor, temp.speed, temp.limit, temp.en, temp.hp })
+            {
+                bytes.AddRange(util.returnByteHairetsu(value, 2, true));
+            }
+            for (int i = 0; i < 4; i++)
+            {
+                bytes.Add(temp.special[i]);
+                bytes.Add(temp.special2[i]);
+            }
+            bytes.Add(temp.haveweapon);
+            bytes.Add(temp.havebullet);
+            for (int i = 0; i < temp.weapon.Length; i++)
+            {
+                bytes.Add((byte)((temp.weaponneedsflg[i] ? 0x80 : 0) | ((temp.weaponNo[i] - 1) & 15) << 3 | (temp.weapon[i] >> 8) & 3));
+                bytes.Add((byte)temp.weapon[i]);
+                bytes.Add((byte)(temp.bullet[i] | (temp.weaponsflug2[i] ? 0x80 : 0)));
+                bytes.Add((byte)temp.weaponsflug[i]);
+            }
+            bytes.Add(0);
+            bytes.Add(0);
+            return bytes.ToArray();
+        }
+
+        private void codeOutput_Click(object sender, EventArgs e)
+        {
+            form2create(codelines(robotsbytes, robotIndex.SelectedIndex + 1, 1));
+        }
+
+        private void searchRobot_TextChanged(object sender, EventArgs e)
+        {
+            searchitems(robotIndex.Items, searchRobot.Text, roblist);
+        }
+
+        private void roblist_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (roblist.SelectedIndex >= 0)
+            {
+                robotIndex.SelectedIndex = searchedNo(roblist) - 1;
+            }
+        }
+
+        private void 武器追加ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            robotstruct temp = robotsList[robotIndex.SelectedIndex];
+            int count = temp.weapon.Length;
+            if (count < 16)
+            {
+                Array.Resize(ref temp.weapon, count + 1);
+                Array.Resize(ref temp.weaponNo, count + 1);
+                Array.Resize(ref temp.bullet, count + 1);
+                Array.Resize(ref temp.weaponsflug, count + 1);
+                Array.Resize(ref temp.weaponneedsflg, count + 1);
+                Array.Resize(ref temp.weaponsflug2, count + 1);
+                temp.weapon[count] = 1;
+                temp.weaponNo[count] = count + 1;
+            }
+            robotload();
+        }
+
+        private void 武器削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            robotstruct temp = robotsList[robotIndex.SelectedIndex];
+            temp.weapon = new int[0];
+            temp.weaponNo = new int[0];
+            temp.bullet = new int[0];
+            temp.weaponsflug = new int[0];
+            temp.weaponneedsflg = new bool[0];
+            temp.weaponsflug2 = new bool[0];
+            robotload();
+        }
+        #endregion
+
+        #region pilot
+        private void pilotIndex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            pilotload();
+        }
+
+        private void pilotload()
+        {
+            pilotstruct temp = pilots[pilotIndex.SelectedIndex];
+            bytesAndAddress pilotbytes = tsrpieces[3];
+            // 23 fixed bytes plus 2 a mind and a skill.
+            int lastbyte = 23 + (temp.mind.Length + temp.skill.Length) * 2;
+            string memory = (temp.basead + pilotbytes.offset).ToString("X") + "\n";
+            for (int j = 0; j < lastbyte; j++)
+            {
+                memory += pilotbytes.bytes[temp.basead + j].ToString("X2") + " ";
+            }
+            memoryTable.Text = memory;
+
+            pilotgraphic.SelectedIndex = temp.graphic;
+            battlemusic.SelectedIndex = temp.music;
+            pilexp.Text = temp.exp.ToString();
+            atk.Text = temp.atk.ToString();
+            shot.Text = temp.shot.ToString();
+            hit.Text = temp.hit.ToString();
+            agi.Text = temp.agi.ToString();
+            MaxMP.Text = temp.mp.ToString();
+            tech.Text = temp.tech.ToString();
+            cnt.Text = temp.cnt.ToString();
+            // Growth types: high and low nibble of one byte each.
+            attplus.Text = (temp.attshot >> 4).ToString();
+            shotplus.Text = (temp.attshot % 16).ToString();
+            hitplus.Text = (temp.hittech >> 4).ToString();
+            techplus.Text = (temp.hittech % 16).ToString();
+            agiplus.Text = (temp.agicnt >> 4).ToString();
+            cntplus.Text = (temp.agicnt % 16).ToString();
+            mindplus.Text = (temp.mindnazo >> 4).ToString();
+            synchroplus.Text = (temp.mindnazo % 16).ToString();
+            pilotground.Text = (temp.tekisei >> 12).ToString();
+            pilotsea.Text = ((temp.tekisei >> 8) % 8).ToString();
+            pilotair.Text = ((temp.tekisei >> 4) % 8).ToString();
+            pilotspace.Text = ((temp.tekisei) % 8).ToString();
+            // Character: bits 0-1 personality, bit 2 female, bit 3 captain, bits 4-7 category.
+            charactor.SelectedIndex = temp.character % 4;
+            if (util.isON(temp.character, 2))
+            {
+                female.Checked = true;
+            }
+            else
+            {
+                male.Checked = true;
+            }
+            captain.Checked = util.isON(temp.character, 3);
+            pilotnorikae.SelectedIndex = temp.character >> 4;
+            for (int i = 0; i < 6; i++)
+            {
+                pilotrow(mindNo[i], mindLv[i], temp.mind, temp.levelmind, i);
+            }
+            for (int i = 0; i < 21; i++)
+            {
+                pilotrow(skillNo[i], skillLv[i], temp.skill, temp.levelskill, i);
+            }
+        }
+
+        // Shows entry i of ids and levels in a row; rows past them are cleared and disabled.
+        private void pilotrow(TextBox no, TextBox level, byte[] ids, byte[] levels, int i)
+        {
+            bool has = i < ids.Length;
+            no.Text = has ? ids[i].ToString() : "0";
+            level.Text = has ? levels[i].ToString() : "0";
+            no.Enabled = has;
+            level.Enabled = has;
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+            if (pilotIndex.SelectedIndex > 0)
+            {
+                pilotIndex.SelectedIndex--;
+            }
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            if (pilotIndex.SelectedIndex < pilotIndex.Items.Count - 1)
+            {
+                pilotIndex.SelectedIndex++;
+            }
+        }
+
+        private void writepirot_Click(object sender, EventArgs e)
+        {
+            pilotstruct temp = pilots[pilotIndex.SelectedIndex];
+            temp.graphic = pilotgraphic.SelectedIndex;
+            temp.music = (byte)battlemusic.SelectedIndex;
+            temp.exp = Byte.Parse(pilexp.Text);
+            temp.atk = Byte.Parse(atk.Text);
+            temp.shot = Byte.Parse(shot.Text);
+            temp.hit = Int32.Parse(hit.Text);
+            temp.agi = Int32.Parse(agi.Text);
+            temp.mp = Int32.Parse(MaxMP.Text);
+            temp.tech = Int32.Parse(tech.Text);
+            temp.cnt = Int32.Parse(cnt.Text);
+            temp.attshot = nibbles(attplus, shotplus);
+            temp.hittech = nibbles(hitplus, techplus);
+            temp.agicnt = nibbles(agiplus, cntplus);
+            temp.mindnazo = nibbles(mindplus, synchroplus);
+            temp.tekisei = util.byte4(Int32.Parse(pilotground.Text), Int32.Parse(pilotsea.Text), Int32.Parse(pilotair.Text), Int32.Parse(pilotspace.Text));
+            temp.character = (byte)(charactor.SelectedIndex + (female.Checked ? 4 : 0) + (captain.Checked ? 8 : 0) + (pilotnorikae.SelectedIndex << 4));
+            for (int i = 0; i < temp.mind.Length; i++)
+            {
+                temp.mind[i] = Byte.Parse(mindNo[i].Text);
+                temp.levelmind[i] = Byte.Parse(mindLv[i].Text);
+            }
+            for (int i = 0; i < temp.skill.Length; i++)
+            {
+                temp.skill[i] = Byte.Parse(skillNo[i].Text);
+                temp.levelskill[i] = Byte.Parse(skillLv[i].Text);
+            }
+            writeentry(3, pilotIndex.SelectedIndex + 1, pilotstructbytes(temp));
+        }
+
+        private byte nibbles(TextBox high, TextBox low)
+        {
+            return (byte)((Int32.Parse(high.Text) << 4) + Int32.Parse(low.Text));
+        }
+
+        // The inverse of pilotstructList: 23 bytes, the mind pairs, the skill pairs, 0x00 0x00.
+        private byte[] pilotstructbytes(pilotstruct temp)
+        {
+            List<byte> bytes = new List<byte>();
+            bytes.Add((byte)((temp.from << 1) | (temp.graphic >> 8)));
+            bytes.Add((byte)temp.graphic);
+            bytes.AddRange(new byte[] { temp.music, temp.character, temp.exp, temp.attshot, temp.hittech, temp.agicnt, temp.mindnazo });
+            bytes.AddRange(util.returnByteHairetsu(temp.tekisei, 2, true));
+            bytes.Add(temp.atk);
+            bytes.Add(temp.shot);
+            foreach (int value in new int[] { temp.hit, temp.agi, temp.mp, temp.tech, temp.cnt })
+            {
+                bytes.AddRange(util.returnByteHairetsu(value, 2, true));
+            }
+            for (int i = 0; i < temp.mind.Length; i++)
+            {
+                bytes.Add(temp.mind[i]);
+                bytes.Add(temp.levelmind[i]);
+            }
+            for (int i = 0; i < temp.skill.Length; i++)
+            {
+                bytes.Add(temp.skill[i]);
+                bytes.Add(temp.levelskill[i]);
+            }
+            bytes.Add(0);
+            bytes.Add(0);
+            return bytes.ToArray();
+        }
+
+        private void pilotCodeOutput_Click(object sender, EventArgs e)
+        {
+            form2create(codelines(tsrpieces[3], pilotIndex.SelectedIndex + 1, 1));
+        }
+
+        private void searchPilot_TextChanged(object sender, EventArgs e)
+        {
+            searchitems(pilotIndex.Items, searchPilot.Text, searchPilotList);
+        }
+
+        private void searchPilotList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (searchPilotList.SelectedIndex >= 0)
+            {
+                pilotIndex.SelectedIndex = searchedNo(searchPilotList) - 1;
+            }
+        }
+
+        private void 精神削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            pilots[pilotIndex.SelectedIndex].mind = new byte[0];
+            pilots[pilotIndex.SelectedIndex].levelmind = new byte[0];
+            pilotload();
+        }
+
+        private void 技能削除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            pilots[pilotIndex.SelectedIndex].skill = new byte[0];
+            pilots[pilotIndex.SelectedIndex].levelskill = new byte[0];
+            pilotload();
+        }
+        #endregion
+
+        #region weapons
+        private void weaponspage_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            for (int i = 0; i < 16; i++)
+            {
+                int n = weaponspage.SelectedIndex * 16 + i;
+                bool has = n < weaponsList.Count;
+                wepPageNo[i].Text = has ? (n + 1).ToString("X3") : "";
+                wepPageName[i].Text = has ? weaponsList[n].weaponsName.Replace("\\", "") : "";
+                wepPageBytes[i].Text = has ? BitConverter.ToString(weaponsList[n].bytes).Replace("-", " ") : "";
+                wepPageBytes[i].Enabled = has;
+            }
+        }
+
+        private void button10_Click(object sender, EventArgs e)
+        {
+            if (weaponspage.SelectedIndex > 0)
+            {
+                weaponspage.SelectedIndex--;
+            }
+        }
+
+        private void button11_Click(object sender, EventArgs e)
+        {
+            if (weaponspage.SelectedIndex < weaponspage.Items.Count - 1)
+            {
+                weaponspage.SelectedIndex++;
+            }
+        }
+
+        private void button9_Click(object sender, EventArgs e)
+        {
+            int[] off;
+            List<byte[]> entries = util.splitBinary(tsrpieces[5].bytes, out off);
+            for (int i = 0; i < 16 && weaponspage.SelectedIndex * 16 + i < weaponsList.Count; i++)
+            {
+                string[] hex = wepPageBytes[i].Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                byte[] record = new byte[hex.Length];
+                try
+                {
+                    for (int j = 0; j < hex.Length; j++)
+                    {
+                        record[j] = Convert.ToByte(hex[j], 16);
+                    }
+                }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show(wepPageNo[i].Text + "：16進数のバイトではありません。");
+                    return;
+                }
+                entries[weaponspage.SelectedIndex * 16 + i + 1] = record;
+            }
+            writeblock(5, entries);
+        }
+
+        private void weaponscodeoutput(object sender, EventArgs e)
+        {
+            int first = weaponspage.SelectedIndex * 16;
+            form2create(codelines(tsrpieces[5], first + 1, Math.Min(16, weaponsList.Count - first)));
+        }
+
+        private void seaWep_TextChanged(object sender, EventArgs e)
+        {
+            List<string> names = new List<string>();
+            for (int i = 0; i < weaponsList.Count; i++)
+            {
+                names.Add((i + 1).ToString("X3") + ":" + weaponsList[i].weaponsName.Replace("\\", ""));
+            }
+            searchitems(names, seaWep.Text, seaWepList);
+        }
+
+        private void seaWepList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (seaWepList.SelectedIndex >= 0)
+            {
+                weaponspage.SelectedIndex = (searchedNo(seaWepList) - 1) / 16;
+            }
+        }
+        #endregion
+
+        #region name change
+        private void namechangebox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            nameIndex.Items.Clear();
+            nameIndex.Items.AddRange(util.returnRenamableNamestrings(tsrpieces[namechangebox.SelectedIndex * 2].bytes, 1));
+        }
+
+        private void nameIndex_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (nameIndex.SelectedIndex >= 0)
+            {
+                nameOffset.Text = util.returnOffsets(tsrpieces[namechangebox.SelectedIndex * 2].bytes)[nameIndex.SelectedIndex + 1].ToString("X");
+            }
+        }
+
+        private void nameOffset_TextChanged(object sender, EventArgs e)
+        {
+            byte[] block = tsrpieces[namechangebox.SelectedIndex * 2].bytes;
+            int offset;
+            if (Int32.TryParse(nameOffset.Text, NumberStyles.HexNumber, null, out offset) && offset < block.Length)
+            {
+                objectName.Text = util.LoadReName(block, offset).ToString();
+            }
+            else
+            {
+                objectName.Text = "";
+            }
+        }
+
+        private void button17_Click(object sender, EventArgs e)
+        {
+            int piece = namechangebox.SelectedIndex * 2;
+            byte[] block = tsrpieces[piece].bytes;
+            int offset = Int32.Parse(nameOffset.Text, NumberStyles.HexNumber);
+            string name = objectName.Text.EndsWith("\\") ? objectName.Text : objectName.Text + "\\";
+            byte[] encoded;
+            try
+            {
+                encoded = util.returnNameBytes(name);
+            }
+            catch (ArgumentException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            // The old name's bytes up to its 0xFF.
+            int room = util.returnNameBytes(util.LoadReName(block, offset).ToString()).Length;
+            if (encoded.Length > room)
+            {
+                MessageBox.Show("名前が長すぎます。" + room + "バイトまでです。");
+                return;
+            }
+            Array.Copy(encoded, 0, block, offset, encoded.Length);
+            int[] off;
+            writeblock(piece, util.splitBinary(block, out off));
+        }
+        #endregion
+
+        #region offsetChange
+        private void button1_Click(object sender, EventArgs e)
+        {
+            openpieces("C_ROBOT.BIN");
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            openpieces("FACE.BIN");
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            openpieces("D_ANIME.BIN");
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+            openpieces("E_SPR.BIN");
+        }
+
+        private void button7_Click(object sender, EventArgs e)
+        {
+            openpieces("TSR36");
+        }
+
+        private void openpieces(string fileName)
+        {
+            openFileDialog2.FileName = fileName;
+            openFileDialog2.ShowDialog();
+        }
+
+        private void openFileDialog2_FileOk(object sender, CancelEventArgs e)
+        {
+            int[] off;
+            savepieces(util.splitSSorPSdecomp(File.ReadAllBytes(openFileDialog2.FileName), out off, true, true));
+        }
+        #endregion
+
+        #region hidden and disabled controls
+        private void button8_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button8_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void button18_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Allrobotoutput_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AllPilotOutput_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void button13_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button14_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button15_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void openFileDialog3_FileOk(object sender, CancelEventArgs e)
+        {
+        }
+
+        private void tabPage7_Click(object sender, EventArgs e)
+        {
         }
         #endregion
     }

@@ -365,6 +365,26 @@ namespace SRWF_TSRViewer
             return res;
         }
 
+        /// <summary>
+        /// The inverse of splitSSorPS with ss: a table of big-endian offsets, one a piece, each
+        /// relative to its own slot or absolute, then the pieces in order.
+        /// </summary>
+        public byte[] joinSSorPS(List<byte[]> pieces, bool relative)
+        {
+            List<byte> res = new List<byte>();
+            int offset = pieces.Count * 4;
+            for (int a = 0; a < pieces.Count; a++)
+            {
+                res.AddRange(returnByteHairetsu(relative ? offset - a * 4 : offset, 4, true));
+                offset += pieces[a].Length;
+            }
+            foreach (byte[] piece in pieces)
+            {
+                res.AddRange(piece);
+            }
+            return res.ToArray();
+        }
+
         public StringBuilder returnstrings(byte[] bytes)
         {
             StringBuilder text = new StringBuilder();
@@ -751,6 +771,37 @@ namespace SRWF_TSRViewer
 
             }
             return a;
+        }
+
+        /// <summary>
+        /// The inverse of LoadName: "\" is 0xFF, a character of table 0 one byte, one of table t
+        /// the byte 0xEA+t and its index. A character of no table throws ArgumentException.
+        /// </summary>
+        public byte[] returnNameBytes(string name)
+        {
+            List<byte> bytes = new List<byte>();
+            foreach (char c in name)
+            {
+                string s = c.ToString();
+                int t = c2c.CharList.FindIndex(table => table.Contains(s));
+                if (s == @"\")
+                {
+                    bytes.Add(0xff);
+                }
+                else if (t < 0)
+                {
+                    throw new ArgumentException("表にない文字です：" + s);
+                }
+                else
+                {
+                    if (t > 0)
+                    {
+                        bytes.Add((byte)(0xea + t));
+                    }
+                    bytes.Add((byte)c2c.CharList[t].IndexOf(s));
+                }
+            }
+            return bytes.ToArray();
         }
 
         public List<string> Loadserifus(byte[] bytes, int offset)
