@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -66,6 +67,34 @@ namespace SRWF_TSRViewer.Tests
         public void SaveAndReopen()
         {
             Open(Save("保存ToolStripMenuItem_Click"));
+        }
+
+        // The pieces of the loaded expanded TSR.
+        public List<byte[]> Pieces()
+        {
+            int[] off;
+            return new Utils().splitSSorPS(Get<byte[]>("tsrbytes"), out off, true, false);
+        }
+
+        // Runs a handler that asks for a folder, answers with a new folder and returns the files
+        // written there, in order.
+        public List<byte[]> SplitInto(string handler)
+        {
+            string folder = Path.Combine(Dir, Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            Get<FolderBrowserDialog>("folderBrowserDialog1").SelectedPath = folder;
+            Modal(() => Call(handler), DialogResult.OK);
+            return Directory.GetFiles(folder).OrderBy(f => f).Select(File.ReadAllBytes).ToList();
+        }
+
+        // Splits a file through an offsetChange button and returns the pieces written.
+        public List<byte[]> SplitFile(string button, byte[] file)
+        {
+            Modal(() => Call(button), DialogResult.Cancel);
+            OpenFileDialog dialog = Get<OpenFileDialog>("openFileDialog2");
+            dialog.FileName = Path.Combine(Dir, Path.GetFileName(dialog.FileName));
+            File.WriteAllBytes(dialog.FileName, file);
+            return SplitInto("openFileDialog2_FileOk");
         }
 
         // Runs act, closing the first modal window it shows with result; true when one showed.

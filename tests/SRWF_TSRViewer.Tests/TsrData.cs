@@ -20,16 +20,16 @@ namespace SRWF_TSRViewer.Tests
         public static List<byte[]> Pieces()
         {
             Utils util = new Utils();
-            List<byte[]> units = new List<byte[]> { new byte[] { 0, 0 }, Unit(1, 1, 2, 3), Unit(2, 5, 6), Unit(3, 12, 13, 14, 20), Unit(4, 15, 16) };
+            List<byte[]> units = new List<byte[]> { new byte[] { 0xFF }, Unit(1, 1, 2, 3), Unit(2, 5, 6), Unit(3, 12, 13, 14, 20), Unit(4, 15, 16) };
             List<byte[]> pilots = new List<byte[]>
             {
-                new byte[] { 0, 0 },
+                new byte[] { 0xFF },
                 Pilot(1, new byte[] { 1, 1, 5, 3, 10, 12, 0x30, 1, 0x31, 5 }),
                 Pilot(2, new byte[] { 1, 1, 2, 3, 3, 5, 4, 7, 5, 9, 6, 11 }),
                 Pilot(3, new byte[] { 0, 1 }),
                 Pilot(4, new byte[] { 0x40, 2 })
             };
-            List<byte[]> weapons = new List<byte[]> { new byte[] { 0, 0 } };
+            List<byte[]> weapons = new List<byte[]> { new byte[] { 0xFF } };
             for (int i = 1; i <= Weapons.Length; i++)
             {
                 weapons.Add(new byte[] { (byte)i, 0x00, 0x0B, 0xB8, 0x01, 0x05, 0x00, 0x0A, 0x64, 0x00, 0x10, 0x00 });
