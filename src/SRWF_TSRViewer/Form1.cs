@@ -43,13 +43,13 @@ namespace SRWF_TSRViewer
         private TextBox[] wepPageName = new TextBox[16];
         private TextBox[] wepPageBytes = new TextBox[16];
         // The Designer's controls were scaled from its 6x12 font to this one; the rows made here
-        // are scaled alike.
-        private SizeF rowscale;
+        // and the form's sizes are scaled alike.
+        private SizeF designscale;
 
         public Form1()
         {
             InitializeComponent();
-            rowscale = new SizeF(CurrentAutoScaleDimensions.Width / 6F, CurrentAutoScaleDimensions.Height / 12F);
+            designscale = new SizeF(CurrentAutoScaleDimensions.Width / 6F, CurrentAutoScaleDimensions.Height / 12F);
             util = new Utils();
             pilots = new List<pilotstruct>();
             robotsList = new List<robotstruct>();
@@ -106,7 +106,7 @@ namespace SRWF_TSRViewer
             TextBox box = new TextBox();
             box.Location = new Point(x, y);
             box.Size = new Size(width, 19);
-            box.Scale(rowscale);
+            box.Scale(designscale);
             parent.Controls.Add(box);
             return box;
         }
@@ -116,7 +116,7 @@ namespace SRWF_TSRViewer
             CheckBox box = new CheckBox();
             box.Location = new Point(x, y + 2);
             box.Size = new Size(16, 16);
-            box.Scale(rowscale);
+            box.Scale(designscale);
             parent.Controls.Add(box);
             return box;
         }
@@ -344,7 +344,8 @@ namespace SRWF_TSRViewer
             // Record offsets are relative to the loaded block, so the block's own offset is added
             // to show the address in the file.
             memory = (temp.bytes + robotsbytes.offset).ToString("X") + "\n";
-            for (int j = 0; j < lastbyte; j++)
+            // A record grown by 武器追加 is not written yet: the dump stops at the block's end.
+            for (int j = 0; j < lastbyte && temp.bytes + j < robotsbytes.bytes.Length; j++)
             {
                 memory += robotsbytes.bytes[temp.bytes + j].ToString("X2") + " ";
             }
@@ -1050,7 +1051,8 @@ namespace SRWF_TSRViewer
         private void バイナリの表示ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Checked: tall enough for memoryTable below the tabs.
-            ClientSize = new Size(639, バイナリの表示ToolStripMenuItem.Checked ? 708 : 598);
+            int height = バイナリの表示ToolStripMenuItem.Checked ? 708 : 598;
+            ClientSize = new Size((int)(639 * designscale.Width), (int)(height * designscale.Height));
         }
 
         // Code lines of entries first.. of a block: each 2 bytes as the address in the expanded
@@ -1220,7 +1222,7 @@ namespace SRWF_TSRViewer
             // 23 fixed bytes plus 2 a mind and a skill.
             int lastbyte = 23 + (temp.mind.Length + temp.skill.Length) * 2;
             string memory = (temp.basead + pilotbytes.offset).ToString("X") + "\n";
-            for (int j = 0; j < lastbyte; j++)
+            for (int j = 0; j < lastbyte && temp.basead + j < pilotbytes.bytes.Length; j++)
             {
                 memory += pilotbytes.bytes[temp.basead + j].ToString("X2") + " ";
             }

@@ -66,6 +66,13 @@ namespace SRWF_TSRViewer.Tests
                 d.Call("技能削除ToolStripMenuItem_Click");
                 d.Call("writepirot_Click");
                 Assert.Equal(25, Entries(d.Pieces())[1].Length);
+
+                // The last pilot grows past the end of its block; its skill stays after six minds.
+                d.Set("pilotIndex", "004:リュウ");
+                d.Call("精神追加ToolStripMenuItem_Click");
+                d.Call("writepirot_Click");
+                Assert.Equal(6, d.Get<List<pilotstruct>>("pilots")[3].mind.Length);
+                Assert.Equal(new byte[] { 0x40 }, d.Get<List<pilotstruct>>("pilots")[3].skill);
             }
         }
 

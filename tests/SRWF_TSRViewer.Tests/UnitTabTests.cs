@@ -84,6 +84,12 @@ namespace SRWF_TSRViewer.Tests
                 d.Call("SAVE_Click");
                 Assert.Equal(before[1].Length - 12, Entries(d.Get<byte[]>("tsrbytes"), 1)[1].Length);
                 Assert.False(d.Get<TextBox[]>("wepKnd")[0].Enabled);
+
+                // The last unit grows past the end of its block.
+                d.Set("robotIndex", "004:ゲッター1");
+                d.Call("武器追加ToolStripMenuItem_Click");
+                d.Call("SAVE_Click");
+                Assert.Equal(before[4].Length + 4, Entries(d.Get<byte[]>("tsrbytes"), 1)[4].Length);
             }
         }
 
