@@ -871,7 +871,7 @@ namespace SRWF_TSRViewer
             {
                 // Pilot No starts at 1 and name items at index 0, so No - 1 picks the name; the
                 // loop stops at the first pilot beyond the name list.
-                if (pilotIndex.Items.Count > temp.No)
+                if (pilotIndex.Items.Count >= temp.No)
                 {
                     stringBuilder.AppendLine(pilotIndex.Items[temp.No - 1].ToString());
                     // Prints the eight character bits from bit 0 up, one 0 or 1 each.
@@ -934,7 +934,7 @@ namespace SRWF_TSRViewer
         }
 
         // Cuts the expanded TSR into its pieces and fills every tab with the given unit, pilot and
-        // weapon page shown.
+        // weapon page shown; -1, a combo box whose text was edited, shows the first.
         private void tsrload(byte[] expanded, int robotNo, int pilotNo, int page)
         {
             int[] off;
@@ -965,16 +965,16 @@ namespace SRWF_TSRViewer
             robotsList = robots;
             weaponsList = weapons;
             pilotsload(blocks[2], blocks[3]);
-            pilotIndex.SelectedIndex = pilotNo;
+            pilotIndex.SelectedIndex = Math.Max(pilotNo, 0);
             robotIndex.Items.Clear();
             robotIndex.Items.AddRange(robotnames);
-            robotIndex.SelectedIndex = robotNo;
+            robotIndex.SelectedIndex = Math.Max(robotNo, 0);
             weaponspage.Items.Clear();
             for (int i = 0; i < weapons.Count; i += 16)
             {
                 weaponspage.Items.Add((i + 1).ToString("X3") + "-" + Math.Min(i + 16, weapons.Count).ToString("X3"));
             }
-            weaponspage.SelectedIndex = page;
+            weaponspage.SelectedIndex = Math.Max(page, 0);
             if (namechangebox.SelectedIndex >= 0)
             {
                 int name = nameIndex.SelectedIndex;

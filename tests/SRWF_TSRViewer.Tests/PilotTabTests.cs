@@ -89,8 +89,10 @@ namespace SRWF_TSRViewer.Tests
                 Assert.Equal("004:リュウ", d.Text("pilotIndex"));
                 Assert.Equal("64", d.Get<TextBox[]>("skillNo")[0].Text);
 
+                // Each pilot's name and its character bits from bit 0 up: 0x95 for all.
                 d.Call("button20_Click");
-                Assert.StartsWith("アムロ", d.Form2Text().Split(':')[1]);
+                string[] lines = d.Form2Text().Split(new[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
+                Assert.Equal(new[] { "004:リュウ", "1 0 1 0 1 0 0 1 " }, lines.Skip(6));
             }
         }
 
