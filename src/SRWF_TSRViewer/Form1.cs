@@ -1092,6 +1092,15 @@ namespace SRWF_TSRViewer
             }
         }
 
+        // Shows the item by places away from the shown one, staying put at either end.
+        private void step(ComboBox box, int by)
+        {
+            if (box.SelectedIndex + by >= 0 && box.SelectedIndex + by < box.Items.Count)
+            {
+                box.SelectedIndex += by;
+            }
+        }
+
         // The number in front of a found item, "01A:name" giving 0x1A.
         private int searchedNo(ListBox list)
         {
@@ -1102,18 +1111,12 @@ namespace SRWF_TSRViewer
         #region robot
         private void robotPrev_Click(object sender, EventArgs e)
         {
-            if (robotIndex.SelectedIndex > 0)
-            {
-                robotIndex.SelectedIndex--;
-            }
+            step(robotIndex, -1);
         }
 
         private void robotNext_Click(object sender, EventArgs e)
         {
-            if (robotIndex.SelectedIndex < robotIndex.Items.Count - 1)
-            {
-                robotIndex.SelectedIndex++;
-            }
+            step(robotIndex, 1);
         }
 
         private void SAVE_Click(object sender, EventArgs e)
@@ -1285,18 +1288,12 @@ namespace SRWF_TSRViewer
 
         private void button5_Click(object sender, EventArgs e)
         {
-            if (pilotIndex.SelectedIndex > 0)
-            {
-                pilotIndex.SelectedIndex--;
-            }
+            step(pilotIndex, -1);
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
-            if (pilotIndex.SelectedIndex < pilotIndex.Items.Count - 1)
-            {
-                pilotIndex.SelectedIndex++;
-            }
+            step(pilotIndex, 1);
         }
 
         private void writepirot_Click(object sender, EventArgs e)
@@ -1414,18 +1411,12 @@ namespace SRWF_TSRViewer
 
         private void button10_Click(object sender, EventArgs e)
         {
-            if (weaponspage.SelectedIndex > 0)
-            {
-                weaponspage.SelectedIndex--;
-            }
+            step(weaponspage, -1);
         }
 
         private void button11_Click(object sender, EventArgs e)
         {
-            if (weaponspage.SelectedIndex < weaponspage.Items.Count - 1)
-            {
-                weaponspage.SelectedIndex++;
-            }
+            step(weaponspage, 1);
         }
 
         private void button9_Click(object sender, EventArgs e)
