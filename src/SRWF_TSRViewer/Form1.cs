@@ -947,15 +947,13 @@ namespace SRWF_TSRViewer
             string[] robotnames = util.returnNamestrings(blocks[0].bytes, 1);
             List<robotstruct> robots = robotstructlist(blocks[1].bytes, 1);
             string[] weaponnames = util.returnRenamableNamestrings(blocks[4].bytes, 1);
-            int[] weaponoff;
-            List<byte[]> weaponrecords = util.splitBinary(blocks[5].bytes, out weaponoff);
+            List<byte[]> weaponrecords = util.splitBinary(blocks[5].bytes, out off);
             List<weaponstruct> weapons = new List<weaponstruct>();
             for (int i = 1; i < weaponrecords.Count; i++)
             {
                 weaponstruct temp = new weaponstruct();
                 temp.weaponsName = i - 1 < weaponnames.Length ? weaponnames[i - 1] : "";
                 temp.bytes = weaponrecords[i];
-                temp.offset = weaponoff[i];
                 weapons.Add(temp);
             }
 

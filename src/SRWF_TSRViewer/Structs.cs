@@ -68,12 +68,11 @@ namespace SRWF_TSRViewer
         public byte[] levelskill;
     }
 
-    // A weapon record: its name, its bytes and its offset in the weapon records block.
+    // A weapon record: its name and its bytes.
     public class weaponstruct
     {
         public string weaponsName;
         public byte[] bytes;
-        public int offset;
     }
 
     // A block of the expanded TSR and its offset there.

@@ -76,6 +76,13 @@ namespace SRWF_TSRViewer.Tests
             return new Utils().splitSSorPS(Get<byte[]>("tsrbytes"), out off, true, false);
         }
 
+        // The entries of a block piece.
+        public static List<byte[]> Entries(List<byte[]> pieces, int piece)
+        {
+            int[] off;
+            return new Utils().splitBinary(pieces[piece], out off);
+        }
+
         // Runs a handler that asks for a folder, answers with a new folder and returns the files
         // written there, in order.
         public List<byte[]> SplitInto(string handler)

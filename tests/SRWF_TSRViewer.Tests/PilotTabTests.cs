@@ -26,7 +26,7 @@ namespace SRWF_TSRViewer.Tests
                 Assert.Equal("4", d.Text("shotplus"));
                 Assert.True(d.Get<RadioButton>("male").Checked);
                 Assert.Equal("9", d.Get<TextBox[]>("skillLv")[0].Text);
-                Assert.Equal(Entries(TsrData.Pieces()).Skip(2), Entries(d.Pieces()).Skip(2));
+                Assert.Equal(Driver.Entries(TsrData.Pieces(), 3).Skip(2), Driver.Entries(d.Pieces(), 3).Skip(2));
             }
         }
 
@@ -55,7 +55,7 @@ namespace SRWF_TSRViewer.Tests
                 d.Call("技能追加ToolStripMenuItem_Click");
                 Assert.Equal("33", d.Get<TextBox[]>("skillNo")[2].Text);
                 d.Call("writepirot_Click");
-                Assert.Equal(new byte[] { 0x31, 5, 0x21, 1, 0, 0 }, Entries(d.Pieces())[1].Skip(31).ToArray());
+                Assert.Equal(new byte[] { 0x31, 5, 0x21, 1, 0, 0 }, Driver.Entries(d.Pieces(), 3)[1].Skip(31).ToArray());
 
                 d.Call("精神削除ToolStripMenuItem_Click");
                 d.Call("writepirot_Click");
@@ -65,7 +65,7 @@ namespace SRWF_TSRViewer.Tests
 
                 d.Call("技能削除ToolStripMenuItem_Click");
                 d.Call("writepirot_Click");
-                Assert.Equal(25, Entries(d.Pieces())[1].Length);
+                Assert.Equal(25, Driver.Entries(d.Pieces(), 3)[1].Length);
 
                 // The last pilot grows past the end of its block; its skill stays after six minds.
                 d.Set("pilotIndex", "004:リュウ");
@@ -94,12 +94,6 @@ namespace SRWF_TSRViewer.Tests
                 string[] lines = d.Form2Text().Split(new[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries);
                 Assert.Equal(new[] { "004:リュウ", "1 0 1 0 1 0 0 1 " }, lines.Skip(6));
             }
-        }
-
-        static List<byte[]> Entries(List<byte[]> pieces)
-        {
-            int[] off;
-            return new Utils().splitBinary(pieces[3], out off);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace SRWF_TSRViewer.Tests
                 Assert.Equal("5", d.Get<TextBox[]>("wepNo")[1].Text);
                 Assert.True(d.Get<CheckBox[]>("needMoney")[1].Checked);
                 Assert.Equal("ビームサーベル", d.Get<TextBox[]>("wepName")[1].Text);
-                Assert.Equal(Entries(TsrData.Expanded(), 1).Skip(2), Entries(d.Get<byte[]>("tsrbytes"), 1).Skip(2));
+                Assert.Equal(Driver.Entries(TsrData.Pieces(), 1).Skip(2), Driver.Entries(d.Pieces(), 1).Skip(2));
             }
         }
 
@@ -75,21 +75,21 @@ namespace SRWF_TSRViewer.Tests
                 Assert.Equal("4", d.Get<TextBox[]>("wepNo")[3].Text);
                 Assert.Equal("バルカン", d.Get<TextBox[]>("wepName")[3].Text);
                 d.Call("SAVE_Click");
-                List<byte[]> before = Entries(TsrData.Expanded(), 1), after = Entries(d.Get<byte[]>("tsrbytes"), 1);
+                List<byte[]> before = Driver.Entries(TsrData.Pieces(), 1), after = Driver.Entries(d.Pieces(), 1);
                 Assert.Equal(before[1].Length + 4, after[1].Length);
                 Assert.Equal(new Utils().returnOffsets(TsrData.Pieces()[1])[2] + 4, new Utils().returnOffsets(d.Pieces()[1])[2]);
                 Assert.Equal(before[2], after[2]);
 
                 d.Call("武器削除ToolStripMenuItem_Click");
                 d.Call("SAVE_Click");
-                Assert.Equal(before[1].Length - 12, Entries(d.Get<byte[]>("tsrbytes"), 1)[1].Length);
+                Assert.Equal(before[1].Length - 12, Driver.Entries(d.Pieces(), 1)[1].Length);
                 Assert.False(d.Get<TextBox[]>("wepKnd")[0].Enabled);
 
                 // The last unit grows past the end of its block.
                 d.Set("robotIndex", "004:ゲッター1");
                 d.Call("武器追加ToolStripMenuItem_Click");
                 d.Call("SAVE_Click");
-                Assert.Equal(before[4].Length + 4, Entries(d.Get<byte[]>("tsrbytes"), 1)[4].Length);
+                Assert.Equal(before[4].Length + 4, Driver.Entries(d.Pieces(), 1)[4].Length);
             }
         }
 
@@ -106,12 +106,6 @@ namespace SRWF_TSRViewer.Tests
                 Assert.Equal("003:マジンガーZ", d.Text("robotIndex"));
                 Assert.Equal("20", d.Get<TextBox[]>("wepKnd")[3].Text);
             }
-        }
-
-        static List<byte[]> Entries(byte[] expanded, int piece)
-        {
-            int[] off;
-            return new Utils().splitBinary(new Utils().splitSSorPS(expanded, out off, true, false)[piece], out off);
         }
     }
 }

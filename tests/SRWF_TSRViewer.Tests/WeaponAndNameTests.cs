@@ -22,7 +22,7 @@ namespace SRWF_TSRViewer.Tests
                 d.SaveAndReopen();
                 d.Call("button11_Click");
 
-                List<byte[]> before = Entries(TsrData.Pieces()), after = Entries(d.Pieces());
+                List<byte[]> before = Driver.Entries(TsrData.Pieces(), 5), after = Driver.Entries(d.Pieces(), 5);
                 Assert.Equal(new byte[] { 0xAA, 0xBB }, after[17].Skip(12));
                 Assert.Equal(0xFF, after[18][0]);
                 Assert.Equal(before[18].Skip(1), after[18].Skip(1));
@@ -102,12 +102,6 @@ namespace SRWF_TSRViewer.Tests
                 d.Set("nameOffset", "FFFF");
                 Assert.Equal("", d.Text("objectName"));
             }
-        }
-
-        static List<byte[]> Entries(List<byte[]> pieces)
-        {
-            int[] off;
-            return new Utils().splitBinary(pieces[5], out off);
         }
     }
 }
