@@ -545,7 +545,7 @@ namespace SRWF_TSRViewer
             // Slot 12 in the name list is the current robot, so add4 - 1 is the previous one and
             // add4 + 1 the next.
             int add4 = 12;
-            for (int i = 8; i < 47; i++)
+            for (int i = 8; i < 48; i++)
             {
                 int now = util.intunderxBit(i, 3);
                 tranceform.Items[i] = "0x" + i.ToString("X2") + " : ";

@@ -93,8 +93,9 @@ namespace SRWF_TSRViewer
         {
             int c = ((image[a]) << 8) + (image[a + 1]);
             // The word is read big-endian as 15-bit colour: red in bits 0-4, green in 5-9 and blue
-            // in 10-14, each scaled by 8. For example, 0x7FFF gives (248,248,248).
-            return Color.FromArgb(255, (c % 32) << 3, ((c >> 5) % 32) << 3, (c >> 10) << 3);
+            // in 10-14, each scaled by 8, and bit 15 is dropped. For example, 0x7FFF gives
+            // (248,248,248).
+            return Color.FromArgb(255, (c % 32) << 3, ((c >> 5) % 32) << 3, ((c >> 10) % 32) << 3);
         }
         public List<int> returnOffsets(byte[] bytes)
         {
@@ -946,9 +947,8 @@ namespace SRWF_TSRViewer
             bytes[26] = 0x01;
             bytes[28] = 0x08;
 
-            // This size field overlaps the bit-count and compression fields at 28-34. For the
-            // usual sizes it writes only into bytes 35-38, and byte 38 is then set again.
-            returnbytes(ref bytes, 35, 4, width * height, true);
+            // The image size field at 34.
+            returnbytes(ref bytes, 34, 4, width * height, true);
 
             // 0x0EC4 = 3780 pixels per metre in both directions.
             bytes[38] = 0xc4;
@@ -1141,7 +1141,8 @@ namespace SRWF_TSRViewer
             returnbytes(ref bmpfile, 6, 4, 0x800800, liEnd);
 
             endOfColor = 534;
-            offsetx = file[10];
+            // The pixel offset takes two bytes: 1078 for 256 colours.
+            offsetx = file[10] + (file[11] << 8);
             for (int a = height - 1; a >= 0; a--)
             {
                 for (int c = 0; c < width; c++)
@@ -1160,8 +1161,8 @@ namespace SRWF_TSRViewer
         }
         public byte[] save16bmp(int width, int height, byte[] images, int soe, Color[] colors)
         {
-            // 118 is 54 header bytes plus 16 palette entries of 4 bytes. The data size at 35 still
-            // uses width*height, not the 4-bit byte count.
+            // 118 is 54 header bytes plus 16 palette entries of 4 bytes. The data size at 34 is
+            // the 4-bit byte count.
             byte[] bytes = new byte[118 + width * height / 2];
             for (int a = 0; a < bytes.Length; a++)
                 bytes[a] = 0;
@@ -1176,7 +1177,7 @@ namespace SRWF_TSRViewer
             bytes[26] = 0x01;
             bytes[28] = 0x04;
 
-            returnbytes(ref bytes, 35, 4, width * height, true);
+            returnbytes(ref bytes, 34, 4, width * height / 2, true);
 
             bytes[38] = 0xc4;
             bytes[39] = 0x0e;
