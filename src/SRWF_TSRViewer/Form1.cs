@@ -335,10 +335,9 @@ namespace SRWF_TSRViewer
         public void robotload()
         {
             robotstruct temp = robotsList[robotIndex.SelectedIndex];
-            uint lastbyte;
             // The dump length is 50 fixed bytes plus 4 per weapon, so a robot with 3 weapons shows
             // 62 bytes.
-            lastbyte = ((uint)temp.weapon.Length * 4) + 50;
+            int lastbyte = temp.weapon.Length * 4 + 50;
             #region memoryTable
             string memory;
             // Record offsets are relative to the loaded block, so the block's own offset is added
@@ -587,8 +586,6 @@ namespace SRWF_TSRViewer
                     case 29:
                     case 30:
                     case 31:
-                        now = util.intunderxBit(i, 3);
-
                         // now is i's low 3 bits, so case 27 gives now 3 and reads add4 + 5 through
                         // add4 + 7; each case reaches further ahead.
                         if (!robotnames[add4 - (now - 8)].Equals("ノーベルガンダムＢ"))
@@ -628,8 +625,6 @@ namespace SRWF_TSRViewer
                     case 37:
                     case 38:
                     case 39:
-                        now = util.intunderxBit(i, 3);
-
                         if (!robotnames[add4 - (now - 8)].Equals("ノーベルガンダムＢ"))
                         {
                             tranceform.Items[i] += "（ゲッター用）" + robotnames[add4 - (now - 8)] + " , " + robotnames[add4 - (now - 9)] + " , " + robotnames[add4 - (now - 10)];
@@ -667,8 +662,6 @@ namespace SRWF_TSRViewer
                     case 45:
                     case 46:
                     case 47:
-                        now = util.intunderxBit(i, 3);
-
                         if (!robotnames[add4 - (now - 8)].Equals("ノーベルガンダムＢ"))
                         {
                             tranceform.Items[i] += "(獣戦機隊用)" + robotnames[add4 - (now - 8)] + " , [" + robotnames[add4 - (now - 9)] + "] , " + robotnames[add4 - (now - 10)];
@@ -700,8 +693,7 @@ namespace SRWF_TSRViewer
             // Each weapon text box is named with its row number, so the name is parsed to find the
             // matching label.
             int index = Int32.Parse(temp.Name);
-            bool tryparse = Int32.TryParse(temp.Text, out int u);
-            if (tryparse)
+            if (Int32.TryParse(temp.Text, out int u))
             {
                 // Weapon numbers in the box are 1-based while the weapon list is 0-based.
                 u--;
@@ -826,7 +818,6 @@ namespace SRWF_TSRViewer
 
         private void 精神追加ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int count = pilotIndex.SelectedIndex;
             // Replaces any existing minds with six placeholder pairs, each id 1 and level 1.
             pilots[pilotIndex.SelectedIndex].mind = new byte[6];
             pilots[pilotIndex.SelectedIndex].levelmind = new byte[6];

@@ -192,7 +192,6 @@ namespace SRWF_TSRViewer
             // Non-relative big-endian tables use the E variant here.
             List<int> offsets = ss ? (relative ? returnOffsets(bytes) : returnNotRelativeOffsetsE(bytes, ss)) : (relative ? returnPSOffsets(bytes) : returnNotRelativePSOffsets(bytes));
 
-            List<object[]> sortedbytes = new List<object[]>();
             List<int> offsetx = new List<int>();
 
             List<byte[]> res = new List<byte[]>();
@@ -231,7 +230,6 @@ namespace SRWF_TSRViewer
         {
             List<int> offsets = ss ? (relative ? returnOffsets(bytes) : returnNotRelativeOffsetsE(bytes, ss)) : (relative ? returnPSOffsets(bytes) : returnNotRelativePSOffsets(bytes));
 
-            List<object[]> sortedbytes = new List<object[]>();
             List<int> offsetx = new List<int>();
 
             // Only the lengths of these arrays go to compedbytes. A successful call replaces an
@@ -327,7 +325,6 @@ namespace SRWF_TSRViewer
             // length-prefixed format, not the E variant.
             List<int> offsets = ss ? (relative?returnOffsets(bytes):returnNotRelativeOffsets(bytes)) : (relative ? returnPSOffsets(bytes) : returnNotRelativePSOffsets(bytes));
 
-            List<object[]> sortedbytes = new List<object[]>();
             List<int> offsetx = new List<int>();
 
             List<byte[]> res = new List<byte[]>();
@@ -433,7 +430,6 @@ namespace SRWF_TSRViewer
         {
             List<int> offsets = returnOffsets(bytes);
 
-            List<object[]> sortedbytes = new List<object[]>();
             List<int> offsetx = new List<int>();
 
             List<byte[]> res = new List<byte[]>();
@@ -482,7 +478,6 @@ namespace SRWF_TSRViewer
                 if (a % 2 == 0)
                     offsets.Add(goukeioffsets[a]);
 
-            List<object[]> sortedbytes = new List<object[]>();
             List<int> offsetx = new List<int>();
 
             List<byte[]> res = new List<byte[]>();
@@ -613,12 +608,12 @@ namespace SRWF_TSRViewer
         }
         public bool intIsON(int aaa, int bit)
         {
-            return ((int)(aaa & (int)Math.Pow(2, bit)) != 0);
+            return ((aaa & (int)Math.Pow(2, bit)) != 0);
         }
         public void intOnOffBit(ref int by, int bit, bool boo)
         {
-            if (boo) { by = (int)(by | (int)Math.Pow(2, bit)); }
-            else { by = (int)((int)by & ~(int)Math.Pow(2, bit)); }
+            if (boo) { by = by | (int)Math.Pow(2, bit); }
+            else { by = by & ~(int)Math.Pow(2, bit); }
         }
         public void onoffBit(ref byte by, int bit, bool boo)
         {
@@ -643,13 +638,13 @@ namespace SRWF_TSRViewer
         {
             int upperx = 0;
             int onbit = (int)Math.Pow(2, x);
-            // Keeps bits x..7 in their original positions. The byte cast drops anything higher.
+            // Keeps bits x..7 in their original positions.
             for (int a = x; a < 8; a++)
             {
                 if (intIsON(by, a)) upperx += onbit;
                 onbit *= 2;
             }
-            return (byte)upperx;
+            return upperx;
         }
         public byte byte2(int a, int b)
         {
@@ -987,13 +982,12 @@ namespace SRWF_TSRViewer
         public byte[] overrideicon(byte[] file)
         {
             List<byte> bytes = new List<byte>();
-            List<byte> waste = new List<byte>();
             List<byte[]> breaks = new List<byte[]>();
             // Takes 16 rows of 8 bytes from a 4-bit BMP's pixel data at 118 and flips their order
             // back to top-down. This is 16x16 pixels at 4 bits each.
             for (int a = 0; a < 16; a++)
             {
-                waste = new List<byte>();
+                List<byte> waste = new List<byte>();
                 for (int b = (a) * 8; b < (a) * 8 + 8; b++)
                 {
                     waste.Add(file[118 + b]);
@@ -1011,7 +1005,7 @@ namespace SRWF_TSRViewer
         {
             // The info header size at byte 14 plus 13 gives 53+1, which points one byte before the
             // palette. So offsetx+1..+3 are B, G and R, and the reserved byte is skipped.
-            int offset = (int)(file[14] + 13);
+            int offset = file[14] + 13;
             bool liEnd = false;
             byte[] bytes = new byte[16 * 2];
             int endOfColor;
@@ -1034,13 +1028,13 @@ namespace SRWF_TSRViewer
         {
             int loop = 1;
 
-            int offset = (int)(file[14] + 13);
+            int offset = file[14] + 13;
             // The caller's flag is overridden, so game headers and palettes are always written
             // big-endian.
             liEnd = false;
             //原寸取得
-            int width = (int)file[18] + (file[19] << 8) + (file[20] << 16) + (file[21] << 24);
-            int height = (int)file[22] + (file[23] << 8) + (file[24] << 16) + (file[25] << 24);
+            int width = file[18] + (file[19] << 8) + (file[20] << 16) + (file[21] << 24);
+            int height = file[22] + (file[23] << 8) + (file[24] << 16) + (file[25] << 24);
 
             // The game image has a 54-byte header containing the 32-byte palette at 22, then 4-bit
             // pixels at two per byte.
@@ -1055,7 +1049,6 @@ namespace SRWF_TSRViewer
 
             int endOfColor = (loop) * 16 + 22;
             int[] colors = new int[16];
-            Color[] realcolors = new Color[16];
 
             int offsetx;
             for (int a = 0; a < 16; a++)
@@ -1066,7 +1059,6 @@ namespace SRWF_TSRViewer
                     ((file[offsetx + 3] & 248) >> 3) +
                     ((file[offsetx + 2] & 248) << 2) +
                     ((file[offsetx + 1] & 248) << 7);
-                realcolors[a] = Color.FromArgb(255, (colors[a] % 32) << 3, ((colors[a] >> 5) % 32) << 3, (colors[a] >> 10) << 3);
                 endOfColor = loop * 16 + 6 + a * 2;
                 returnbytes(ref bmpfile, endOfColor, 2, colors[a], liEnd);
             }
@@ -1092,20 +1084,18 @@ namespace SRWF_TSRViewer
                 }
             }
 
-            List<byte> alisti = new List<byte>();
-            alisti.AddRange(bmpfile);
-            return alisti.ToArray();
+            return bmpfile;
         }
 
         public byte[] override256bmp(byte[] file, bool liEnd)
         {
             int loop = 1;
 
-            int offset = (int)(file[14] + 13);
+            int offset = file[14] + 13;
             liEnd = false;
             //原寸取得
-            int width = (int)file[18] + (file[19] << 8) + (file[20] << 16) + (file[21] << 24);
-            int height = (int)file[22] + (file[23] << 8) + (file[24] << 16) + (file[25] << 24);
+            int width = file[18] + (file[19] << 8) + (file[20] << 16) + (file[21] << 24);
+            int height = file[22] + (file[23] << 8) + (file[24] << 16) + (file[25] << 24);
 
             // 256 two-byte colours starting at 22 end at 534, where the pixels begin, one byte per
             // pixel.
@@ -1120,7 +1110,6 @@ namespace SRWF_TSRViewer
 
             int endOfColor = (loop) * 16 + 22;
             int[] colors = new int[256];
-            Color[] realcolors = new Color[256];
 
             int offsetx;
             for (int a = 0; a < 256; a++)
@@ -1131,7 +1120,6 @@ namespace SRWF_TSRViewer
                     ((file[offsetx + 3] & 248) >> 3) +
                     ((file[offsetx + 2] & 248) << 2) +
                     ((file[offsetx + 1] & 248) << 7);
-                realcolors[a] = Color.FromArgb(255, (colors[a] % 32) << 3, ((colors[a] >> 5) % 32) << 3, (colors[a] >> 10) << 3);
                 endOfColor = loop * 16 + 6 + a * 2;
                 returnbytes(ref bmpfile, endOfColor, 2, colors[a], liEnd);
             }
@@ -1155,9 +1143,7 @@ namespace SRWF_TSRViewer
                 }
             }
 
-            List<byte> alisti = new List<byte>();
-            alisti.AddRange(bmpfile);
-            return alisti.ToArray();
+            return bmpfile;
         }
         public byte[] save16bmp(int width, int height, byte[] images, int soe, Color[] colors)
         {
