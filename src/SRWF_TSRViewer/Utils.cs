@@ -15,7 +15,7 @@ namespace SRWF_TSRViewer
         public List<int> returnNotRelativeOffsetsTSR(byte[] bytes, bool SS)
         {
 
-            List<int> a = new List<int>();
+            List<int> offsets = new List<int>();
 
             int index = 0;
             int offset;
@@ -27,15 +27,15 @@ namespace SRWF_TSRViewer
                     of= bytes[offset] + (bytes[offset + 1] << 8) + (bytes[offset + 2] << 16) + (bytes[offset + 3] << 24);
                 else
                     of = (bytes[offset] << 24) + (bytes[offset + 1] << 16) + (bytes[offset + 2] << 8) + bytes[offset + 3];
-                a.Add(of);
+                offsets.Add(of);
                 index++;
-            } while (a.Count <= a[0] / 4 || 4 + offset < a[a[0] / 4] + 20);
-            return a;
+            } while (offsets.Count <= offsets[0] / 4 || 4 + offset < offsets[offsets[0] / 4] + 20);
+            return offsets;
         }
         public List<int> returnNotRelativeOffsetsE(byte[] bytes, bool SS)
         {
 
-            List<int> a = new List<int>();
+            List<int> offsets = new List<int>();
 
             int index = 0;
             int offset;
@@ -47,15 +47,15 @@ namespace SRWF_TSRViewer
                     of = bytes[offset] + (bytes[offset + 1] << 8) + (bytes[offset + 2] << 16) + (bytes[offset + 3] << 24);
                 else
                     of = (bytes[offset] << 24) + (bytes[offset + 1] << 16) + (bytes[offset + 2] << 8) + bytes[offset + 3];
-                a.Add(of);
+                offsets.Add(of);
                 index++;
-            } while (a.Count <= a[0] / 4 || 4 + offset < a[a[0] / 4]);
-            return a;
+            } while (offsets.Count <= offsets[0] / 4 || 4 + offset < offsets[offsets[0] / 4]);
+            return offsets;
         }
         public List<int> returnNotRelativeOffsets(byte[] bytes)
         {
 
-            List<int> a = new List<int>();
+            List<int> offsets = new List<int>();
 
             int index = 0;
             int offset;
@@ -63,15 +63,15 @@ namespace SRWF_TSRViewer
             {
                 offset = index * 4;
                 int of = (bytes[offset] << 24) + (bytes[offset + 1] << 16) + (bytes[offset + 2] << 8) + bytes[offset + 3];
-                a.Add(of);
+                offsets.Add(of);
                 index++;
-            } while (4 + offset < a[0]);
-            return a;
+            } while (4 + offset < offsets[0]);
+            return offsets;
         }
         public List<int> returnNotRelativePSOffsets(byte[] bytes)
         {
 
-            List<int> a = new List<int>();
+            List<int> offsets = new List<int>();
 
             int index = 0;
             int minof = int.MaxValue;
@@ -80,14 +80,14 @@ namespace SRWF_TSRViewer
             {
                 offset = index * 4;
                 int of = bytes[offset] + (bytes[offset + 1] << 8) + (bytes[offset + 2] << 16) + (bytes[offset + 3] << 24);
-                a.Add(of);
-                if (a[index] < minof)
+                offsets.Add(of);
+                if (offsets[index] < minof)
                 {
-                    minof = a[index];
+                    minof = offsets[index];
                 }
                 index++;
             } while (4 + offset < minof);
-            return a;
+            return offsets;
         }
         public Color return16Color(byte[] image, int a)
         {
@@ -100,7 +100,7 @@ namespace SRWF_TSRViewer
         public List<int> returnOffsets(byte[] bytes)
         {
 
-            List<int> a = new List<int>();
+            List<int> offsets = new List<int>();
 
             int index = 0;
             int minof = int.MaxValue;
@@ -111,20 +111,20 @@ namespace SRWF_TSRViewer
                 // Each stored offset is relative to its own slot, so the slot position is added.
                 // For example, the value 0x20 stored at slot 8 points to 0x28.
                 int of = (bytes[offset] << 24) + (bytes[offset + 1] << 16) + (bytes[offset + 2] << 8) + bytes[offset + 3] + offset;
-                a.Add(of);
+                offsets.Add(of);
                 index++;
                 if (minof > of)
                 {
                     minof = of;
                 }
             } while (4 + offset < minof);
-            return a;
+            return offsets;
         }
 
         public List<int> returnPSOffsets(byte[] bytes)
         {
 
-            List<int> a = new List<int>();
+            List<int> offsets = new List<int>();
 
             int index = 0;
             int minof = int.MaxValue;
@@ -135,19 +135,19 @@ namespace SRWF_TSRViewer
                 // Little-endian counterpart of returnOffsets. Each stored value is relative to its
                 // own slot.
                 int of = bytes[offset] + (bytes[offset + 1] << 8) + (bytes[offset + 2] << 16) + (bytes[offset + 3] << 24) + offset;
-                a.Add(of);
-                if (a[index] < minof)
+                offsets.Add(of);
+                if (offsets[index] < minof)
                 {
-                    minof = a[index];
+                    minof = offsets[index];
                 }
                 index++;
             } while (4 + offset < minof);
-            return a;
+            return offsets;
         }
 
         public StringBuilder LoadName(byte[] bytes)
         {
-            StringBuilder a = new StringBuilder();
+            StringBuilder text = new StringBuilder();
             int index = 0;
             int offset = 0;
 
@@ -165,7 +165,7 @@ namespace SRWF_TSRViewer
                 // first-0xEA and the byte that follows is its index.
                 if (first < 0xeb)
                 {
-                    a.Append(c2c.CharList[0][first]);
+                    text.Append(c2c.CharList[0][first]);
                 }
                 else
                 {
@@ -176,7 +176,7 @@ namespace SRWF_TSRViewer
                     if (first - 0xea <= 11)
                         if (c2c.CharList[first - 0xea].Count > second)
                         {
-                            a.Append(c2c.CharList[first - 0xea][second]);
+                            text.Append(c2c.CharList[first - 0xea][second]);
                         }
                         else
                             index--;
@@ -184,7 +184,7 @@ namespace SRWF_TSRViewer
                 index++;
 
             }
-            return a;
+            return text;
         }
         public List<byte[]> splitSSorPS8bytes(byte[] bytes, out int[] off, bool ss, bool relative)
         {
@@ -595,29 +595,29 @@ namespace SRWF_TSRViewer
             return returnedNames.ToArray();
         }
 
-        void checkCheck(bool boo, ref CheckBox ch)
+        void checkCheck(bool on, ref CheckBox ch)
         {
-            if (boo) { ch.Checked = true; }
+            if (on) { ch.Checked = true; }
             else { ch.Checked = false; }
         }
-        public bool isON(byte aaa, int bit)
+        public bool isON(byte by, int bit)
         {
             // Math.Pow goes through double and casts back, which is exact for small bit numbers.
             // The byte versions assume bit 0-7.
-            return ((aaa & (byte)Math.Pow(2, bit)) != 0);
+            return ((by & (byte)Math.Pow(2, bit)) != 0);
         }
-        public bool intIsON(int aaa, int bit)
+        public bool intIsON(int by, int bit)
         {
-            return ((aaa & (int)Math.Pow(2, bit)) != 0);
+            return ((by & (int)Math.Pow(2, bit)) != 0);
         }
-        public void intOnOffBit(ref int by, int bit, bool boo)
+        public void intOnOffBit(ref int by, int bit, bool on)
         {
-            if (boo) { by = by | (int)Math.Pow(2, bit); }
+            if (on) { by = by | (int)Math.Pow(2, bit); }
             else { by = by & ~(int)Math.Pow(2, bit); }
         }
-        public void onoffBit(ref byte by, int bit, bool boo)
+        public void onoffBit(ref byte by, int bit, bool on)
         {
-            if (boo) { by = (byte)(by | (byte)Math.Pow(2, bit)); }
+            if (on) { by = (byte)(by | (byte)Math.Pow(2, bit)); }
             else { by = (byte)(by & ~(byte)Math.Pow(2, bit)); }
         }
         public int intunderxBit(int by, int x)
@@ -692,7 +692,7 @@ namespace SRWF_TSRViewer
         }
         public StringBuilder LoadrenamableName(byte[] bytes)
         {
-            StringBuilder a = new StringBuilder();
+            StringBuilder text = new StringBuilder();
             int index = 0;
             int offset = 0;
 
@@ -704,12 +704,12 @@ namespace SRWF_TSRViewer
                 {
                     // A backslash marks the end-of-name byte, so the caller can see where a
                     // renamable name ended.
-                    a.Append(@"\");
+                    text.Append(@"\");
                     break;
                 }
                 if (first < 0xeb)
                 {
-                    a.Append(c2c.CharList[0][first]);
+                    text.Append(c2c.CharList[0][first]);
                 }
                 else
                 {
@@ -717,7 +717,7 @@ namespace SRWF_TSRViewer
                     if (first - 0xea <= 11)
                         if (c2c.CharList[first - 0xea].Count > second)
                         {
-                            a.Append(c2c.CharList[first - 0xea][second]);
+                            text.Append(c2c.CharList[first - 0xea][second]);
                         }
                         else
                             index--;
@@ -726,11 +726,11 @@ namespace SRWF_TSRViewer
                 index++;
 
             }
-            return a;
+            return text;
         }
         public StringBuilder LoadReName(byte[] bytes,int offset)
         {
-            StringBuilder a = new StringBuilder();
+            StringBuilder text = new StringBuilder();
             int index = offset;
             int offset2 = offset;
 
@@ -740,7 +740,7 @@ namespace SRWF_TSRViewer
                 int first = bytes[index];
                 if (first == 0xff)
                 {
-                    a.Append(@"\");
+                    text.Append(@"\");
                     break;
                 }
                 else
@@ -751,7 +751,7 @@ namespace SRWF_TSRViewer
                 {
                     if (first < 0xeb)
                     {
-                        a.Append(c2c.CharList[0][first]);
+                        text.Append(c2c.CharList[0][first]);
                     }
                     else
                     {
@@ -759,14 +759,14 @@ namespace SRWF_TSRViewer
                         if (first - 0xea <= 11)
                             if (c2c.CharList[first - 0xea].Count > second)
                             {
-                                a.Append(c2c.CharList[first - 0xea][second]);
+                                text.Append(c2c.CharList[first - 0xea][second]);
                             }
                     }
                 }
                 index++;
 
             }
-            return a;
+            return text;
         }
 
         /// <summary>
@@ -802,7 +802,7 @@ namespace SRWF_TSRViewer
 
         public List<string> Loadserifus(byte[] bytes, int offset)
         {
-            StringBuilder a = new StringBuilder();
+            StringBuilder text = new StringBuilder();
             List<string> lines = new List<string>();
             int index = offset;
             int offset2 = offset;
@@ -815,8 +815,8 @@ namespace SRWF_TSRViewer
                 int first = bytes[index];
                 if (first == 0xff)
                 {
-                    lines.Add(a.ToString());
-                    a = new StringBuilder();
+                    lines.Add(text.ToString());
+                    text = new StringBuilder();
                 }
                 else
                 if (first == 0xf6)
@@ -826,7 +826,7 @@ namespace SRWF_TSRViewer
                 {
                     if (first < 0xeb)
                     {
-                        a.Append(c2c.CharList[0][first]);
+                        text.Append(c2c.CharList[0][first]);
                     }
                     else
                     {
@@ -834,7 +834,7 @@ namespace SRWF_TSRViewer
                         if (first - 0xea <= 11)
                             if (c2c.CharList[first - 0xea].Count > second)
                             {
-                                a.Append(c2c.CharList[first - 0xea][second]);
+                                text.Append(c2c.CharList[first - 0xea][second]);
                             }
                     }
                 }
@@ -845,7 +845,7 @@ namespace SRWF_TSRViewer
         }
         public StringBuilder Loadserifu(byte[] bytes, int offset)
         {
-            StringBuilder a = new StringBuilder();
+            StringBuilder text = new StringBuilder();
             int index = offset;
             int offset2 = offset;
 
@@ -865,7 +865,7 @@ namespace SRWF_TSRViewer
                 {
                     if (first < 0xeb)
                     {
-                        a.Append(c2c.CharList[0][first]);
+                        text.Append(c2c.CharList[0][first]);
                     }
                     else
                     {
@@ -873,14 +873,14 @@ namespace SRWF_TSRViewer
                         if (first - 0xea <= 11)
                             if (c2c.CharList[first - 0xea].Count > second)
                             {
-                                a.Append(c2c.CharList[first - 0xea][second]);
+                                text.Append(c2c.CharList[first - 0xea][second]);
                             }
                     }
                 }
                 index++;
 
             }
-            return a;
+            return text;
         }
         /// <summary>
         /// Writes value into keta bytes at index, in little- or big-endian order. Bits above keta*8
@@ -982,22 +982,22 @@ namespace SRWF_TSRViewer
         public byte[] overrideicon(byte[] file)
         {
             List<byte> bytes = new List<byte>();
-            List<byte[]> breaks = new List<byte[]>();
+            List<byte[]> rows = new List<byte[]>();
             // Takes 16 rows of 8 bytes from a 4-bit BMP's pixel data at 118 and flips their order
             // back to top-down. This is 16x16 pixels at 4 bits each.
             for (int a = 0; a < 16; a++)
             {
-                List<byte> waste = new List<byte>();
+                List<byte> row = new List<byte>();
                 for (int b = (a) * 8; b < (a) * 8 + 8; b++)
                 {
-                    waste.Add(file[118 + b]);
+                    row.Add(file[118 + b]);
                     Console.WriteLine(b.ToString());
                 }
-                breaks.Add(waste.ToArray());
+                rows.Add(row.ToArray());
             }
-            breaks.Reverse();
-            for (int a = 0; a < breaks.Count; a++)
-                bytes.AddRange(breaks[a]);
+            rows.Reverse();
+            for (int a = 0; a < rows.Count; a++)
+                bytes.AddRange(rows[a]);
             Console.WriteLine(bytes.Count);
             return bytes.ToArray();
         }
