@@ -886,7 +886,7 @@ namespace SRWF_TSRViewer
         /// Writes value into keta bytes at index, in little- or big-endian order. Bits above keta*8
         /// are dropped.
         /// </summary>
-        private void returnbytes(ref byte[] bytes, int index, int keta, int value, bool littleEnd)
+        private void writebytes(byte[] bytes, int index, int keta, int value, bool littleEnd)
         {
             if (littleEnd)
             {
@@ -933,17 +933,17 @@ namespace SRWF_TSRViewer
 
             bytes[0] = 0x42;
             bytes[1] = 0x4d;
-            returnbytes(ref bytes, 2, 4, bytes.Length, true);
-            returnbytes(ref bytes, 10, 4, 1078, true);
+            writebytes(bytes, 2, 4, bytes.Length, true);
+            writebytes(bytes, 10, 4, 1078, true);
 
             bytes[14] = 0x28;
-            returnbytes(ref bytes, 18, 4, width, true);
-            returnbytes(ref bytes, 22, 4, height, true);
+            writebytes(bytes, 18, 4, width, true);
+            writebytes(bytes, 22, 4, height, true);
             bytes[26] = 0x01;
             bytes[28] = 0x08;
 
             // The image size field at 34.
-            returnbytes(ref bytes, 34, 4, width * height, true);
+            writebytes(bytes, 34, 4, width * height, true);
 
             // 0x0EC4 = 3780 pixels per metre in both directions.
             bytes[38] = 0xc4;
@@ -1020,7 +1020,7 @@ namespace SRWF_TSRViewer
                     ((file[offsetx + 2] & 248) << 2) +
                     ((file[offsetx + 1] & 248) << 7);
                 endOfColor = a * 2;
-                returnbytes(ref bytes, endOfColor, 2, colors[a], liEnd);
+                writebytes(bytes, endOfColor, 2, colors[a], liEnd);
             }
             return bytes;
         }
@@ -1041,11 +1041,11 @@ namespace SRWF_TSRViewer
             byte[] bmpfile = new byte[(54) + (width * height / 2)];
             bmpfile[1] = (byte)loop;
 
-            returnbytes(ref bmpfile, 10, 2, width, liEnd);
-            returnbytes(ref bmpfile, 12, 2, height, liEnd);
-            returnbytes(ref bmpfile, 14, 2, 72, liEnd);
-            returnbytes(ref bmpfile, 16, 2, 96, liEnd);
-            returnbytes(ref bmpfile, 21, 1, 0x10, liEnd);
+            writebytes(bmpfile, 10, 2, width, liEnd);
+            writebytes(bmpfile, 12, 2, height, liEnd);
+            writebytes(bmpfile, 14, 2, 72, liEnd);
+            writebytes(bmpfile, 16, 2, 96, liEnd);
+            writebytes(bmpfile, 21, 1, 0x10, liEnd);
 
             int endOfColor = (loop) * 16 + 22;
             int[] colors = new int[16];
@@ -1060,13 +1060,13 @@ namespace SRWF_TSRViewer
                     ((file[offsetx + 2] & 248) << 2) +
                     ((file[offsetx + 1] & 248) << 7);
                 endOfColor = loop * 16 + 6 + a * 2;
-                returnbytes(ref bmpfile, endOfColor, 2, colors[a], liEnd);
+                writebytes(bmpfile, endOfColor, 2, colors[a], liEnd);
             }
             Console.WriteLine(endOfColor.ToString("X"));
             endOfColor = 56;
             // Pixel data starts at 56 in the header, but copying below begins at 54.
-            returnbytes(ref bmpfile, 3, 3, endOfColor, liEnd);
-            returnbytes(ref bmpfile, 6, 4, 0x800800, liEnd);
+            writebytes(bmpfile, 3, 3, endOfColor, liEnd);
+            writebytes(bmpfile, 6, 4, 0x800800, liEnd);
 
             endOfColor = 54;
             offsetx = file[10];
@@ -1102,11 +1102,11 @@ namespace SRWF_TSRViewer
             byte[] bmpfile = new byte[(536) + (width * height)];
             bmpfile[1] = (byte)loop;
 
-            returnbytes(ref bmpfile, 10, 2, width, liEnd);
-            returnbytes(ref bmpfile, 12, 2, height, liEnd);
-            returnbytes(ref bmpfile, 14, 2, 72, liEnd);
-            returnbytes(ref bmpfile, 16, 2, 96, liEnd);
-            returnbytes(ref bmpfile, 21, 1, 0x10, liEnd);
+            writebytes(bmpfile, 10, 2, width, liEnd);
+            writebytes(bmpfile, 12, 2, height, liEnd);
+            writebytes(bmpfile, 14, 2, 72, liEnd);
+            writebytes(bmpfile, 16, 2, 96, liEnd);
+            writebytes(bmpfile, 21, 1, 0x10, liEnd);
 
             int endOfColor = (loop) * 16 + 22;
             int[] colors = new int[256];
@@ -1121,12 +1121,12 @@ namespace SRWF_TSRViewer
                     ((file[offsetx + 2] & 248) << 2) +
                     ((file[offsetx + 1] & 248) << 7);
                 endOfColor = loop * 16 + 6 + a * 2;
-                returnbytes(ref bmpfile, endOfColor, 2, colors[a], liEnd);
+                writebytes(bmpfile, endOfColor, 2, colors[a], liEnd);
             }
             Console.WriteLine(endOfColor.ToString("X"));
             endOfColor = 536;
-            returnbytes(ref bmpfile, 3, 3, endOfColor, liEnd);
-            returnbytes(ref bmpfile, 6, 4, 0x800800, liEnd);
+            writebytes(bmpfile, 3, 3, endOfColor, liEnd);
+            writebytes(bmpfile, 6, 4, 0x800800, liEnd);
 
             endOfColor = 534;
             // The pixel offset takes two bytes: 1078 for 256 colours.
@@ -1155,15 +1155,15 @@ namespace SRWF_TSRViewer
 
             bytes[0] = 0x42;
             bytes[1] = 0x4d;
-            returnbytes(ref bytes, 2, 4, bytes.Length, true);
+            writebytes(bytes, 2, 4, bytes.Length, true);
             bytes[10] = 0x76;
             bytes[14] = 0x28;
-            returnbytes(ref bytes, 18, 4, width, true);
-            returnbytes(ref bytes, 22, 4, height, true);
+            writebytes(bytes, 18, 4, width, true);
+            writebytes(bytes, 22, 4, height, true);
             bytes[26] = 0x01;
             bytes[28] = 0x04;
 
-            returnbytes(ref bytes, 34, 4, width * height / 2, true);
+            writebytes(bytes, 34, 4, width * height / 2, true);
 
             bytes[38] = 0xc4;
             bytes[39] = 0x0e;
