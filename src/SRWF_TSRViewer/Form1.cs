@@ -541,9 +541,9 @@ namespace SRWF_TSRViewer
                 }
             }
 
-            // Slot 12 in the name list is the current robot, so add4 - 1 is the previous one and
-            // add4 + 1 the next.
-            int add4 = 12;
+            // Slot 12 in the name list is the current robot, so current - 1 is the previous one
+            // and current + 1 the next.
+            int current = 12;
             for (int i = 8; i < 48; i++)
             {
                 int now = util.intunderxBit(i, 3);
@@ -557,28 +557,28 @@ namespace SRWF_TSRViewer
                         tranceform.Items[i] += robotnames[1];
                         break;
                     case 24:
-                        tranceform.Items[i] += robotnames[add4 + 1] + " , " + robotnames[add4 + 2];
+                        tranceform.Items[i] += robotnames[current + 1] + " , " + robotnames[current + 2];
                         break;
                     case 25:
                         if (temp.No == 0)
                         {
-                            tranceform.Items[i] += "------- , " + robotnames[add4 + 1];
+                            tranceform.Items[i] += "------- , " + robotnames[current + 1];
                         }
                         else
                         {
-                            tranceform.Items[i] += robotnames[add4 - 1] + " , " + robotnames[add4 + 1];
+                            tranceform.Items[i] += robotnames[current - 1] + " , " + robotnames[current + 1];
                         }
                         break;
                     case 26:
                         // A match on that name is shown as no partner instead of the neighbour
                         // name.
-                        if (!robotnames[add4 - 2].Equals("ノーベルガンダムＢ"))
+                        if (!robotnames[current - 2].Equals("ノーベルガンダムＢ"))
                         {
-                            tranceform.Items[i] += robotnames[add4 - 2] + " , " + robotnames[add4 - 1];
+                            tranceform.Items[i] += robotnames[current - 2] + " , " + robotnames[current - 1];
                         }
                         else
                         {
-                            tranceform.Items[i] += "------- , " + robotnames[add4 - 1];
+                            tranceform.Items[i] += "------- , " + robotnames[current - 1];
                         }
                         break;
                     case 27:
@@ -586,38 +586,38 @@ namespace SRWF_TSRViewer
                     case 29:
                     case 30:
                     case 31:
-                        // now is i's low 3 bits, so case 27 gives now 3 and reads add4 + 5 through
-                        // add4 + 7; each case reaches further ahead.
-                        if (!robotnames[add4 - (now - 8)].Equals("ノーベルガンダムＢ"))
+                        // now is i's low 3 bits, so case 27 gives now 3 and reads current + 5
+                        // through current + 7; each case reaches further ahead.
+                        if (!robotnames[current - (now - 8)].Equals("ノーベルガンダムＢ"))
                         {
-                            tranceform.Items[i] += robotnames[add4 - (now - 8)] + " , " + robotnames[add4 - (now - 9)] + " , " + robotnames[add4 - (now - 10)];
+                            tranceform.Items[i] += robotnames[current - (now - 8)] + " , " + robotnames[current - (now - 9)] + " , " + robotnames[current - (now - 10)];
                         }
                         else
                         {
-                            tranceform.Items[i] += "------- , " + robotnames[add4 - 1];
+                            tranceform.Items[i] += "------- , " + robotnames[current - 1];
                         }
                         break;
                     case 32:
-                        tranceform.Items[i] += "（ゲッター用）" + robotnames[add4 + 1] + " , " + robotnames[add4 + 2];
+                        tranceform.Items[i] += "（ゲッター用）" + robotnames[current + 1] + " , " + robotnames[current + 2];
                         break;
                     case 33:
                         if (temp.No == 0)
                         {
-                            tranceform.Items[i] += "（ゲッター用）------- , " + robotnames[add4 + 1];
+                            tranceform.Items[i] += "（ゲッター用）------- , " + robotnames[current + 1];
                         }
                         else
                         {
-                            tranceform.Items[i] += "（ゲッター用）" + robotnames[add4 - 1] + " , " + robotnames[add4 + 1];
+                            tranceform.Items[i] += "（ゲッター用）" + robotnames[current - 1] + " , " + robotnames[current + 1];
                         }
                         break;
                     case 34:
-                        if (!robotnames[add4 - 2].Equals("ノーベルガンダムＢ"))
+                        if (!robotnames[current - 2].Equals("ノーベルガンダムＢ"))
                         {
-                            tranceform.Items[i] += "（ゲッター用）" + robotnames[add4 - 2] + " , " + robotnames[add4 - 1];
+                            tranceform.Items[i] += "（ゲッター用）" + robotnames[current - 2] + " , " + robotnames[current - 1];
                         }
                         else
                         {
-                            tranceform.Items[i] += "（ゲッター用）------- , " + robotnames[add4 - 1];
+                            tranceform.Items[i] += "（ゲッター用）------- , " + robotnames[current - 1];
                         }
                         break;
                     case 35:
@@ -625,32 +625,32 @@ namespace SRWF_TSRViewer
                     case 37:
                     case 38:
                     case 39:
-                        if (!robotnames[add4 - (now - 8)].Equals("ノーベルガンダムＢ"))
+                        if (!robotnames[current - (now - 8)].Equals("ノーベルガンダムＢ"))
                         {
-                            tranceform.Items[i] += "（ゲッター用）" + robotnames[add4 - (now - 8)] + " , " + robotnames[add4 - (now - 9)] + " , " + robotnames[add4 - (now - 10)];
+                            tranceform.Items[i] += "（ゲッター用）" + robotnames[current - (now - 8)] + " , " + robotnames[current - (now - 9)] + " , " + robotnames[current - (now - 10)];
                         }
                         else
                         {
-                            tranceform.Items[i] += "（ゲッター用）------- , " + robotnames[add4 - 1];
+                            tranceform.Items[i] += "（ゲッター用）------- , " + robotnames[current - 1];
                         }
                         break;
                     case 40:
-                        tranceform.Items[i] += "(獣戦機隊用)[" + robotnames[add4 + 1] + "] , " + robotnames[add4 + 2];
+                        tranceform.Items[i] += "(獣戦機隊用)[" + robotnames[current + 1] + "] , " + robotnames[current + 2];
                         break;
                     case 41:
-                        if (!robotnames[add4 - 1].Equals("ノーベルガンダムＢ"))
+                        if (!robotnames[current - 1].Equals("ノーベルガンダムＢ"))
                         {
-                            tranceform.Items[i] += "(獣戦機隊用)" + robotnames[add4 - 1] + " , " + robotnames[add4 + 1];
+                            tranceform.Items[i] += "(獣戦機隊用)" + robotnames[current - 1] + " , " + robotnames[current + 1];
                         }
                         else
                         {
-                            tranceform.Items[i] += "(獣戦機隊用)------- , " + robotnames[add4 + 1];
+                            tranceform.Items[i] += "(獣戦機隊用)------- , " + robotnames[current + 1];
                         }
                         break;
                     case 42:
-                        if (!robotnames[add4 - 2].Equals("ノーベルガンダムＢ"))
+                        if (!robotnames[current - 2].Equals("ノーベルガンダムＢ"))
                         {
-                            tranceform.Items[i] += "(獣戦機隊用)" + robotnames[add4 - 2] + " , [" + robotnames[add4 - 1] + "]";
+                            tranceform.Items[i] += "(獣戦機隊用)" + robotnames[current - 2] + " , [" + robotnames[current - 1] + "]";
                         }
                         else
                         {
@@ -662,13 +662,13 @@ namespace SRWF_TSRViewer
                     case 45:
                     case 46:
                     case 47:
-                        if (!robotnames[add4 - (now - 8)].Equals("ノーベルガンダムＢ"))
+                        if (!robotnames[current - (now - 8)].Equals("ノーベルガンダムＢ"))
                         {
-                            tranceform.Items[i] += "(獣戦機隊用)" + robotnames[add4 - (now - 8)] + " , [" + robotnames[add4 - (now - 9)] + "] , " + robotnames[add4 - (now - 10)];
+                            tranceform.Items[i] += "(獣戦機隊用)" + robotnames[current - (now - 8)] + " , [" + robotnames[current - (now - 9)] + "] , " + robotnames[current - (now - 10)];
                         }
                         else
                         {
-                            tranceform.Items[i] += "(獣戦機隊用)------- , [" + robotnames[add4 - (now - 9)] + "] , " + robotnames[add4 - (now - 10)];
+                            tranceform.Items[i] += "(獣戦機隊用)------- , [" + robotnames[current - (now - 9)] + "] , " + robotnames[current - (now - 10)];
                         }
                         break;
                     default:
@@ -693,13 +693,13 @@ namespace SRWF_TSRViewer
             // Each weapon text box is named with its row number, so the name is parsed to find the
             // matching label.
             int index = Int32.Parse(temp.Name);
-            if (Int32.TryParse(temp.Text, out int u))
+            if (Int32.TryParse(temp.Text, out int kind))
             {
                 // Weapon numbers in the box are 1-based while the weapon list is 0-based.
-                u--;
-                if (0 <= u && u < weaponsList.Count)
+                kind--;
+                if (0 <= kind && kind < weaponsList.Count)
                 {
-                    wepName[index].Text = weaponsList[u].weaponsName.Replace("\\", "");
+                    wepName[index].Text = weaponsList[kind].weaponsName.Replace("\\", "");
                 }
             }
             else
