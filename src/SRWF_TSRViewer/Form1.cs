@@ -229,7 +229,7 @@ namespace SRWF_TSRViewer
             {
                 robotstruct temp = new robotstruct();
                 temp.No = index - startoffset;
-                temp.bytes = offsets[index];
+                temp.basead = offsets[index];
                 int count = offsets[index];
                 temp.from = (byte)(robotbytes[count] >> 1);
                 // The first byte holds the source index in its upper seven bits and the name
@@ -342,11 +342,11 @@ namespace SRWF_TSRViewer
             string memory;
             // Record offsets are relative to the loaded block, so the block's own offset is added
             // to show the address in the file.
-            memory = (temp.bytes + robotsbytes.offset).ToString("X") + "\n";
+            memory = (temp.basead + robotsbytes.offset).ToString("X") + "\n";
             // A record grown by 武器追加 is not written yet: the dump stops at the block's end.
-            for (int j = 0; j < lastbyte && temp.bytes + j < robotsbytes.bytes.Length; j++)
+            for (int j = 0; j < lastbyte && temp.basead + j < robotsbytes.bytes.Length; j++)
             {
-                memory += robotsbytes.bytes[temp.bytes + j].ToString("X2") + " ";
+                memory += robotsbytes.bytes[temp.basead + j].ToString("X2") + " ";
             }
             memoryTable.Text = memory;
             #endregion

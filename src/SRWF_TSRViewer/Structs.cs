@@ -4,7 +4,7 @@ namespace SRWF_TSRViewer
     public class robotstruct
     {
         public int No;
-        public int bytes;
+        public int basead;
         public byte from;
         public int name;
         public int graphic;
