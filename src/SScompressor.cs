@@ -371,7 +371,7 @@ public class SScompressor
             int distCode = match.distance - 1 | WINDOW_SIZE;
             
             // Encode length (3 bits for lengths 3-10, escape for longer)
-            int lenCode = Math.Min(match.length - 3, 7);
+            int lenCode = Math.Min(match.length - MIN_MATCH_LENGTH, 7);
             
             // Combine: 14 bits distance + 3 bits length
             int encoded = (distCode << 3) | lenCode;
@@ -489,7 +489,7 @@ public class SScompressor
                 // Long distance: 13 distance bits and 3 length bits, 7 meaning an extra byte
                 int encoded = ReadBits(compressedData, ref bitPosition, 16);
                 distance = ((encoded >> 3) & 0x1FFF) + 1;
-                length = (encoded & 7) + 3;
+                length = (encoded & 7) + MIN_MATCH_LENGTH;
                 if ((encoded & 7) == 7)
                 {
                     length = ReadBits(compressedData, ref bitPosition, 8) + 10;
